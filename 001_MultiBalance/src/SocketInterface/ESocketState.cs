@@ -1,0 +1,13 @@
+namespace MultiBalance.SocketInterface
+{
+  /// <summary>
+  /// State of one SocketStream request: not sent, sent and waiting, connection refused, reply received.
+  /// </summary>
+  public enum ESocketState
+  {
+    Idle,
+    Waiting,
+    ConnErr,
+    Received
+  }
+}
