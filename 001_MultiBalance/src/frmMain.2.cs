@@ -20,12 +20,12 @@ namespace MultiBalance
 		/// <summary>
 		/// Возможные состояния авторизации.
 		/// </summary>
-		private enum EAuthState { PwWait, PwError, LogAbsent, PwAbsent,
+		private enum EAuthState { NONE, PwWait, PwError, LogAbsent, PwAbsent,
 															PwOk, PwSmall, PwNotEqual, PwNotPrev, PwNeedNew }
 		/// <summary>
 		/// Возможные статусы авторизации для работы с приложением.
 		/// </summary>
-		private enum EAppAuthState { None, Operator, Administrator }
+		private enum EAppAuthState { CLOSE, NotAuthorized, Operator, Administrator }
 
 
 		/// <summary>

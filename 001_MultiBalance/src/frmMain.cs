@@ -29,31 +29,6 @@ namespace MultiBalance
 		/// </summary>
 		private byte[] bytesCycle;
 
-		// Состояния программы в зависимости от авторизации
-		private enum EAuthState
-		{
-			/// <summary>
-			/// This is the default value of the enum (zero). The authState field starts here, so
-			/// the form is in no signed-in mode until the field is changed.
-			/// </summary>
-			NONE,
-			LOGIN,
-			ADMIN,
-			DEFAULT,
-			WATCH,
-			CWATCH,
-			DOCORDER,
-			DOCWORK,
-			RESULT,
-			BACKUP,
-			REPORT,
-			/// <summary>
-			/// This is the last member. It sits after REPORT, so adding a member in front of it
-			/// changes its underlying number but not its name.
-			/// </summary>
-			NOTLOADED
-		}
-
 		/// <summary>
 		/// Starts at NONE, so any check on authState made before sign-in sees the "no mode" state,
 		/// not one of the working modes.
@@ -68,16 +43,6 @@ namespace MultiBalance
 		/// explicitly.
 		/// </summary>
 		private bool DropDownOpened = false;
-
-		private enum EAppAuthState
-		{
-			/// <summary>
-			/// This is the default value (zero) of EAppAuthState. The appAuthState field starts at
-			/// CLOSE before anything switches it to MAIN.
-			/// </summary>
-			CLOSE,
-			MAIN
-		}
 
 		/// <summary>
 		/// This is the initial application state, set when the form is created, before any sign-in
