@@ -50,7 +50,7 @@ namespace MultiBalance
                 MessageBox.Show("Доступ к базе данных отсутствует.\r\nПриложение завершает работу.\r\n" + ex.Message);
                 // restoreClose must be set before Close so that FormClosing does not ask questions
                 // or touch a bgWorker that may not exist yet.
-                restoreClose = true; Close();
+                restoreClose = true; BeginInvoke(new MethodInvoker(Close));
                 return;
             }
 
