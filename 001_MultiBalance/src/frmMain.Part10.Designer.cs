@@ -344,14 +344,6 @@ namespace MultiBalance
             this.openFileDialog1.DefaultExt = "bak";
             this.openFileDialog1.Filter = "Резервная копия (*.bak)|*.bak|Все файлы (*.*)|*.*";
             // 
-            // taWeighingRepRegistry
-            // 
-            this.taWeighingRepRegistry.ClearBeforeFill = true;
-            // 
-            // taWeighingProductivity
-            // 
-            this.taWeighingProductivity.ClearBeforeFill = true;
-            // 
             // saveFileDialog1
             // 
             this.saveFileDialog1.DefaultExt = "pdf";
@@ -489,13 +481,17 @@ namespace MultiBalance
             this.tlPanelDocAssignmentEdit.ResumeLayout(false);
             this.tlPanelDocAssignmentEdit.PerformLayout();
             this.tableLayoutPanel10.ResumeLayout(false);
+            this.tableLayoutPanel10.PerformLayout();
             this.tableLayoutPanel9.ResumeLayout(false);
+            this.tableLayoutPanel9.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nudDocAssignmentEdit_year)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsVariant)).EndInit();
             this.tableLayoutPanel11.ResumeLayout(false);
             this.panel10.ResumeLayout(false);
             this.tableLayoutPanel12.ResumeLayout(false);
+            this.tableLayoutPanel12.PerformLayout();
             this.panDocEdit.ResumeLayout(false);
+            this.panDocEdit.PerformLayout();
             this.tsDocEdit.ResumeLayout(false);
             this.tsDocEdit.PerformLayout();
             this.pageMainBalance.ResumeLayout(false);
@@ -510,6 +506,7 @@ namespace MultiBalance
             ((System.ComponentModel.ISupportInitialize)(this.pbLed2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbLed1)).EndInit();
             this.panel30.ResumeLayout(false);
+            this.panel30.PerformLayout();
             this.panel33.ResumeLayout(false);
             this.panel34.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbHValve1)).EndInit();
@@ -517,11 +514,16 @@ namespace MultiBalance
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
             this.panWeighDone1.ResumeLayout(false);
             this.tableLayoutPanel18.ResumeLayout(false);
+            this.tableLayoutPanel18.PerformLayout();
             this.panel5.ResumeLayout(false);
             this.panel31.ResumeLayout(false);
+            this.panel31.PerformLayout();
             this.panel7.ResumeLayout(false);
+            this.panel7.PerformLayout();
             this.panel6.ResumeLayout(false);
+            this.panel6.PerformLayout();
             this.panel85.ResumeLayout(false);
+            this.panel85.PerformLayout();
             this.panBalance2.ResumeLayout(false);
             this.tableLayoutPanel4.ResumeLayout(false);
             this.panel9.ResumeLayout(false);
@@ -533,6 +535,7 @@ namespace MultiBalance
             ((System.ComponentModel.ISupportInitialize)(this.pbLed4)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbLed3)).EndInit();
             this.panel13.ResumeLayout(false);
+            this.panel13.PerformLayout();
             this.panel14.ResumeLayout(false);
             this.panel15.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbHValve2)).EndInit();
@@ -540,11 +543,16 @@ namespace MultiBalance
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox7)).EndInit();
             this.panWeighDone2.ResumeLayout(false);
             this.tableLayoutPanel19.ResumeLayout(false);
+            this.tableLayoutPanel19.PerformLayout();
             this.panel17.ResumeLayout(false);
             this.panel18.ResumeLayout(false);
+            this.panel18.PerformLayout();
             this.panel19.ResumeLayout(false);
+            this.panel19.PerformLayout();
             this.panel20.ResumeLayout(false);
+            this.panel20.PerformLayout();
             this.panel86.ResumeLayout(false);
+            this.panel86.PerformLayout();
             this.panBalance3.ResumeLayout(false);
             this.tableLayoutPanel5.ResumeLayout(false);
             this.panel22.ResumeLayout(false);
