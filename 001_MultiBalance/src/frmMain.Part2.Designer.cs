@@ -179,7 +179,7 @@ namespace MultiBalance
             this.tableLayoutPanel2.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.tableLayoutPanel2.ColumnCount = 2;
             this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
-            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 300F));
+            this.tableLayoutPanel2.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 500F));
             this.tableLayoutPanel2.Controls.Add(this.lblWelcome, 0, 0);
             this.tableLayoutPanel2.Controls.Add(this.lblAuthError, 0, 5);
             this.tableLayoutPanel2.Controls.Add(this.tbConfirm, 1, 4);
@@ -190,7 +190,7 @@ namespace MultiBalance
             this.tableLayoutPanel2.Controls.Add(this.tbLogin, 1, 2);
             this.tableLayoutPanel2.Controls.Add(this.lblConfirm, 0, 4);
             this.tableLayoutPanel2.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.tableLayoutPanel2.Location = new System.Drawing.Point(450, 250);
+            this.tableLayoutPanel2.Location = new System.Drawing.Point(350, 250);
             this.tableLayoutPanel2.Name = "tableLayoutPanel2";
             this.tableLayoutPanel2.RowCount = 6;
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 50F));
@@ -199,7 +199,7 @@ namespace MultiBalance
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
             this.tableLayoutPanel2.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
-            this.tableLayoutPanel2.Size = new System.Drawing.Size(500, 270);
+            this.tableLayoutPanel2.Size = new System.Drawing.Size(700, 270);
             this.tableLayoutPanel2.TabIndex = 10;
             // 
             // lblWelcome
