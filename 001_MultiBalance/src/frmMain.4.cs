@@ -175,22 +175,27 @@ namespace MultiBalance
 
         private void btnBalance1_Pult_Click(object sender, EventArgs e)
         {
+            bgWorker.Balance1_ManagePult();
         }
 
         private void btnBalance2_Pult_Click(object sender, EventArgs e)
         {
+            bgWorker.Balance2_ManagePult();
         }
 
         private void btnBalance3_Pult_Click(object sender, EventArgs e)
         {
+            bgWorker.Balance3_ManagePult();
         }
 
         private void btnBalance4_Pult_Click(object sender, EventArgs e)
         {
+            bgWorker.Balance4_ManagePult();
         }
 
         private void btnBalance5_Pult_Click(object sender, EventArgs e)
         {
+            bgWorker.Balance5_ManagePult();
         }
 
 
