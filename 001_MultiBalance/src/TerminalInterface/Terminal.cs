@@ -155,7 +155,7 @@ namespace MultiBalance.TerminalInterface
         }
 
         /// <summary>
-        /// Sends the next request: the operator's commands first, then the finished doses not yet written, then the
+        /// Sends the next request: the operator's commands first, then a finished dose not yet written, then the
         /// archive being read, else the state.
         /// </summary>
         public void ProcessOut(int cycle)
@@ -166,7 +166,8 @@ namespace MultiBalance.TerminalInterface
                 if (reqState != null) Act(reqState.Value);
                 reqState = null;
                 if (commands.Count > 0) sockRequest = commands.Peek();
-                else if (assState == EAssignmentState.InWork && written < devDone) sockRequest = "D " + (written + 1);
+                // every other cycle, so that the state is still read while a dose cannot be written
+                else if (assState == EAssignmentState.InWork && written < devDone && cycle % 2 == 0) sockRequest = "D " + (written + 1);
                 else if (archActive) sockRequest = "H " + archFrom.ToString(TimeFormat) + " " + archTo.ToString(TimeFormat) + " " + archList.Count;
                 else sockRequest = "?";
                 sockCycles = 0;
