@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MultiBalance.Tests
+{
+  // Drives frmMain as Program.Main runs it: Application.Run on an STA thread under Xvfb.
+  static class Ui
+  {
+    const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    public static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
+
+    // Calls a private handler or method of the form, as the control that is wired to it would.
+    public static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, All).Invoke(o, args);
+
+    public static List<string> Run(Action<frmMain> user, string answer) => Run(user, text => answer);
+
+    // Runs a new frmMain; `user` acts once the window is on screen. A user answers each message box that comes up
+    // (under Mono a MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the
+    // messages are returned in order.
+    public static List<string> Run(Action<frmMain> user, Func<string, string> answer)
+    {
+      var messages = new List<string>();
+      Exception error = null;
+      var t = new Thread(() =>
+      {
+        try
+        {
+          var boxes = new System.Windows.Forms.Timer { Interval = 100 };
+          boxes.Tick += (s, e) =>
+          {
+            foreach (Form box in Application.OpenForms)
+              if (box.GetType().Name == "MessageBoxForm" && box.Visible)
+              {
+                string text = Get<string>(box, "msgbox_text");
+                foreach (Control c in box.Controls)
+                  if (c is Button b && (b.Text == answer(text) || box.Controls.Count == 1))
+                  {
+                    messages.Add(text);
+                    b.PerformClick();
+                    return;
+                  }
+              }
+          };
+          boxes.Start();
+          var f = new frmMain();
+          f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
+          Application.Run(f);
+          boxes.Dispose();
+        }
+        catch (Exception e) { error = e; }
+      });
+      t.IsBackground = true;
+      t.SetApartmentState(ApartmentState.STA);
+      t.Start();
+      Assert.True(t.Join(120000), "frmMain did not close");
+      if (error != null) throw new Exception(error.Message, error);
+      return messages;
+    }
+  }
+}
