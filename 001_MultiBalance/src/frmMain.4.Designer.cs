@@ -824,6 +824,7 @@ namespace MultiBalance
             this.tbParams_Ip6.TabIndex = 1;
             this.tbParams_Ip6.Text = "225.225.225.225";
             this.tbParams_Ip6.TextChanged += new System.EventHandler(this.ParametersChanged);
+            this.tbParams_Ip6.Leave += new System.EventHandler(this.tbParamsIP_Leave);
             // 
             // gbParamsTerminal5
             // 
@@ -908,6 +909,7 @@ namespace MultiBalance
             this.tbParams_Ip5.TabIndex = 1;
             this.tbParams_Ip5.Text = "225.225.225.225";
             this.tbParams_Ip5.TextChanged += new System.EventHandler(this.ParametersChanged);
+            this.tbParams_Ip5.Leave += new System.EventHandler(this.tbParamsIP_Leave);
             // 
             // gbParamsTerminal4
             // 
@@ -992,6 +994,7 @@ namespace MultiBalance
             this.tbParams_Ip4.TabIndex = 1;
             this.tbParams_Ip4.Text = "225.225.225.225";
             this.tbParams_Ip4.TextChanged += new System.EventHandler(this.ParametersChanged);
+            this.tbParams_Ip4.Leave += new System.EventHandler(this.tbParamsIP_Leave);
             // 
             // gbParamsTerminal3
             // 
@@ -1076,6 +1079,7 @@ namespace MultiBalance
             this.tbParams_Ip3.TabIndex = 1;
             this.tbParams_Ip3.Text = "225.225.225.225";
             this.tbParams_Ip3.TextChanged += new System.EventHandler(this.ParametersChanged);
+            this.tbParams_Ip3.Leave += new System.EventHandler(this.tbParamsIP_Leave);
             // 
             // gbParamsTerminal2
             // 
@@ -1160,6 +1164,7 @@ namespace MultiBalance
             this.tbParams_Ip2.TabIndex = 1;
             this.tbParams_Ip2.Text = "225.225.225.225";
             this.tbParams_Ip2.TextChanged += new System.EventHandler(this.ParametersChanged);
+            this.tbParams_Ip2.Leave += new System.EventHandler(this.tbParamsIP_Leave);
             // 
             // gbParamsTerminal1
             // 

@@ -86,6 +86,7 @@ namespace MultiBalance {
             this.tbParams_Ip1.TabIndex = 1;
             this.tbParams_Ip1.Text = "225.225.225.225";
             this.tbParams_Ip1.TextChanged += new System.EventHandler(this.ParametersChanged);
+            this.tbParams_Ip1.Leave += new System.EventHandler(this.tbParamsIP_Leave);
             //
             // pageParamsBalance
             //
