@@ -18,6 +18,10 @@ namespace MultiBalance
             // Attempt to connect to database, read lookup tables and initialization of main GUI data forms
             try
             {
+                // Under Mono a grid that may add rows, bound to a table a Fill takes from empty to filled, adds an empty
+                // row to it and stops showing the table: it may add rows again only once the Fill is over
+                foreach (DataGridView dgv in new[] { dgvAccounts, dgvCulture, dgvFirms, dgvCorrWeight1, dgvCorrWeight2, dgvCorrWeight3, dgvCorrWeight4, dgvCorrWeight5 })
+                    ((BindingSource)dgv.DataSource).ListChanged += (o, a) => { if (a.ListChangedType == ListChangedType.Reset && ((BindingSource)o).Count == 0 && dgv.AllowUserToAddRows) { dgv.AllowUserToAddRows = false; BeginInvoke(new MethodInvoker(() => dgv.AllowUserToAddRows = true)); } };
                 // data
                 taCategory.Fill(dsBalance.Category);
                 taFirm.Fill(dsBalance.Firm);
