@@ -57,15 +57,14 @@ namespace MultiBalance
 		private bool restoreClose = false;
 
 		/// <summary>
-		/// Each terminal gets its own selector instance, made once when frmMain is constructed. All
-		/// five exist even if some terminals are never opened, and each keeps its own state between
-		/// uses.
+		/// Each terminal gets its own selector instance, made once by the first click of its archive
+		/// button (btnTermArchN_Click), and each keeps its own state between uses.
 		/// </summary>
-		private FrmTermArchSelect frmTermArchSelect1 = new FrmTermArchSelect();
-		private FrmTermArchSelect frmTermArchSelect2 = new FrmTermArchSelect();
-		private FrmTermArchSelect frmTermArchSelect3 = new FrmTermArchSelect();
-		private FrmTermArchSelect frmTermArchSelect4 = new FrmTermArchSelect();
-		private FrmTermArchSelect frmTermArchSelect5 = new FrmTermArchSelect();
+		private FrmTermArchSelect frmTermArchSelect1;
+		private FrmTermArchSelect frmTermArchSelect2;
+		private FrmTermArchSelect frmTermArchSelect3;
+		private FrmTermArchSelect frmTermArchSelect4;
+		private FrmTermArchSelect frmTermArchSelect5;
 
 		/// <summary>
 		/// This single instance is created together with the form and is shared by every weight
