@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -30,6 +31,13 @@ namespace MultiBalance.Tests
       {
         try
         {
+          // Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker.ProgressChanged) to a control of the first
+          // thread that made one: in the program its UI thread. Here that control is made this thread's, as there.
+          var post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
+          RuntimeHelpers.RunClassConstructor(typeof(WindowsFormsSynchronizationContext).TypeHandle);
+          var poster = new Control();
+          poster.CreateControl();
+          post.SetValue(null, poster);
           var boxes = new System.Windows.Forms.Timer { Interval = 100 };
           boxes.Tick += (s, e) =>
           {
