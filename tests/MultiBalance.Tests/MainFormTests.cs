@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -43,6 +45,19 @@ namespace MultiBalance.Tests
       finally { settings["BalanceConnectionString"] = saved; }
       Assert.Single(messages);
       Assert.StartsWith("Доступ к базе данных отсутствует.\r\nПриложение завершает работу.\r\n", messages[0]);
+    }
+
+    [Fact]
+    public void SecondCopyRefusesToStart()
+    {
+      // The running copy holds the mutex (under Mono a named mutex is seen only within its process).
+      using (var running = new Mutex(true, "MultiBalance"))
+      {
+        var main = typeof(frmMain).Assembly.GetType("MultiBalance.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+        var messages = Ui.OnSta(() => main.Invoke(null, null), text => "OK");
+        Assert.Equal(new[] { "Приложение уже запущено" }, messages);
+        running.ReleaseMutex();
+      }
     }
   }
 }

@@ -19,10 +19,18 @@ namespace MultiBalance.Tests
 
     public static List<string> Run(Action<frmMain> user, string answer) => Run(user, text => answer);
 
-    // Runs a new frmMain; `user` acts once the window is on screen. A user answers each message box that comes up
-    // (under Mono a MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the
-    // messages are returned in order.
-    public static List<string> Run(Action<frmMain> user, Func<string, string> answer)
+    // Runs a new frmMain; `user` acts once the window is on screen.
+    public static List<string> Run(Action<frmMain> user, Func<string, string> answer) => OnSta(() =>
+    {
+      var f = new frmMain();
+      f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
+      Application.Run(f);
+    }, answer);
+
+    // Runs `body` on an STA thread as Program.Main runs. A user answers each message box that comes up (under Mono a
+    // MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the messages are
+    // returned in order.
+    public static List<string> OnSta(Action body, Func<string, string> answer)
     {
       var messages = new List<string>();
       Exception error = null;
@@ -47,9 +55,7 @@ namespace MultiBalance.Tests
               }
           };
           boxes.Start();
-          var f = new frmMain();
-          f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
-          Application.Run(f);
+          body();
           boxes.Dispose();
         }
         catch (Exception e) { error = e; }
