@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -12,6 +11,14 @@ namespace MultiBalance.Tests
   static class Ui
   {
     const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+    class Poster : SynchronizationContext
+    {
+      readonly Control to = new Control();
+      public Poster() => to.CreateControl();
+      public override void Post(SendOrPostCallback d, object state) => to.BeginInvoke(d, new[] { state });
+      public override void Send(SendOrPostCallback d, object state) => to.Invoke(d, new[] { state });
+    }
 
     public static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
 
@@ -40,12 +47,10 @@ namespace MultiBalance.Tests
         try
         {
           // Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker.ProgressChanged) to a control of the first
-          // thread that made one: in the program its UI thread. Here that control is made this thread's, as there.
-          var post = typeof(WindowsFormsSynchronizationContext).GetField("invoke_control", BindingFlags.Static | BindingFlags.NonPublic);
-          RuntimeHelpers.RunClassConstructor(typeof(WindowsFormsSynchronizationContext).TypeHandle);
-          var poster = new Control();
-          poster.CreateControl();
-          post.SetValue(null, poster);
+          // thread that made one, in the program its UI thread; here each thread posts to itself, so frmMain's worker
+          // reports to frmMain's thread and a closed one's last reports to none.
+          WindowsFormsSynchronizationContext.AutoInstall = false;
+          SynchronizationContext.SetSynchronizationContext(new Poster());
           var boxes = new System.Windows.Forms.Timer { Interval = 100 };
           boxes.Tick += (s, e) =>
           {
