@@ -19,13 +19,43 @@ namespace MultiBalance.Tests
 
     public static List<string> Run(Action<frmMain> user, string answer) => Run(user, text => answer);
 
-    // Runs a new frmMain; `user` acts once the window is on screen.
-    public static List<string> Run(Action<frmMain> user, Func<string, string> answer) => OnSta(() =>
+    // Answers the next modal dialog of type T that a handler opens, as a user would: `fill` sets its controls, then
+    // its OK (AcceptButton) is pressed. Call it on the window's thread before the handler.
+    public static void Answer<T>(Action<T> fill) where T : Form
     {
-      var f = new frmMain();
-      f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
-      Application.Run(f);
-    }, answer);
+      var timer = new System.Windows.Forms.Timer { Interval = 100 };
+      timer.Tick += (s, e) =>
+      {
+        foreach (Form d in Application.OpenForms)
+          if (d is T dialog && d.Visible)
+          {
+            timer.Dispose();
+            fill(dialog);
+            ((Button)d.AcceptButton).PerformClick();
+            return;
+          }
+      };
+      timer.Start();
+    }
+
+    // Runs a new frmMain; `user` acts once the window is on screen. Its constructor appends the password to the
+    // connection strings (once a process in the program); they are put back after each window.
+    public static List<string> Run(Action<frmMain> user, Func<string, string> answer)
+    {
+      var settings = (System.Configuration.ApplicationSettingsBase)typeof(frmMain).Assembly
+        .GetType("MultiBalance.Properties.Settings").GetProperty("Default").GetValue(null);
+      object balance = settings["BalanceConnectionString"], master = settings["MasterConnectionString"];
+      try
+      {
+        return OnSta(() =>
+        {
+          var f = new frmMain();
+          f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
+          Application.Run(f);
+        }, answer);
+      }
+      finally { settings["BalanceConnectionString"] = balance; settings["MasterConnectionString"] = master; }
+    }
 
     // Runs `body` on an STA thread as Program.Main runs. A user answers each message box that comes up (under Mono a
     // MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the messages are
