@@ -12,6 +12,14 @@ namespace MultiBalance.Tests
   {
     const BindingFlags All = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
+    class Poster : SynchronizationContext
+    {
+      readonly Control to = new Control();
+      public Poster() => to.CreateControl();
+      public override void Post(SendOrPostCallback d, object state) => to.BeginInvoke(d, new[] { state });
+      public override void Send(SendOrPostCallback d, object state) => to.Invoke(d, new[] { state });
+    }
+
     public static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
 
     // Calls a private handler or method of the form, as the control that is wired to it would.
@@ -19,10 +27,48 @@ namespace MultiBalance.Tests
 
     public static List<string> Run(Action<frmMain> user, string answer) => Run(user, text => answer);
 
-    // Runs a new frmMain; `user` acts once the window is on screen. A user answers each message box that comes up
-    // (under Mono a MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the
-    // messages are returned in order.
+    // Answers the next modal dialog of type T that a handler opens, as a user would: `fill` sets its controls, then
+    // its OK (AcceptButton) is pressed. Call it on the window's thread before the handler.
+    public static void Answer<T>(Action<T> fill) where T : Form
+    {
+      var timer = new System.Windows.Forms.Timer { Interval = 100 };
+      timer.Tick += (s, e) =>
+      {
+        foreach (Form d in Application.OpenForms)
+          if (d is T dialog && d.Visible)
+          {
+            timer.Dispose();
+            fill(dialog);
+            ((Button)d.AcceptButton).PerformClick();
+            return;
+          }
+      };
+      timer.Start();
+    }
+
+    // Runs a new frmMain; `user` acts once the window is on screen. Its constructor appends the password to the
+    // connection strings (once a process in the program); they are put back after each window.
     public static List<string> Run(Action<frmMain> user, Func<string, string> answer)
+    {
+      var settings = (System.Configuration.ApplicationSettingsBase)typeof(frmMain).Assembly
+        .GetType("MultiBalance.Properties.Settings").GetProperty("Default").GetValue(null);
+      object balance = settings["BalanceConnectionString"], master = settings["MasterConnectionString"];
+      try
+      {
+        return OnSta(() =>
+        {
+          var f = new frmMain();
+          f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
+          Application.Run(f);
+        }, answer);
+      }
+      finally { settings["BalanceConnectionString"] = balance; settings["MasterConnectionString"] = master; }
+    }
+
+    // Runs `body` on an STA thread as Program.Main runs. A user answers each message box that comes up (under Mono a
+    // MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the messages are
+    // returned in order.
+    public static List<string> OnSta(Action body, Func<string, string> answer)
     {
       var messages = new List<string>();
       Exception error = null;
@@ -30,6 +76,11 @@ namespace MultiBalance.Tests
       {
         try
         {
+          // Mono's WindowsFormsSynchronizationContext posts (BackgroundWorker.ProgressChanged) to a control of the first
+          // thread that made one, in the program its UI thread; here each thread posts to itself, so frmMain's worker
+          // reports to frmMain's thread and a closed one's last reports to none.
+          WindowsFormsSynchronizationContext.AutoInstall = false;
+          SynchronizationContext.SetSynchronizationContext(new Poster());
           var boxes = new System.Windows.Forms.Timer { Interval = 100 };
           boxes.Tick += (s, e) =>
           {
@@ -47,9 +98,7 @@ namespace MultiBalance.Tests
               }
           };
           boxes.Start();
-          var f = new frmMain();
-          f.Shown += (s, e) => f.BeginInvoke(new Action(() => user(f)));
-          Application.Run(f);
+          body();
           boxes.Dispose();
         }
         catch (Exception e) { error = e; }
