@@ -60,7 +60,8 @@ namespace MultiBalance.Tests
     [Fact]
     public void TerminalAddressesAreCheckedAndSavedAndTheTerminalFreedOrCreated()
     {
-      string[] seed = ((string)Sql("SELECT Ip || ' ' || Port || ' ' || Enabled FROM Terminal WHERE id = 5")).Split(' ');
+      // Terminal 2: the scale tests weigh on 5; the seed row is put back at the end.
+      string[] seed = ((string)Sql("SELECT Ip || ' ' || Port || ' ' || Enabled FROM Terminal WHERE id = 2")).Split(' ');
       string afterCancel = null, clamped = null;
       object offDb = null, onDb = null;
       bool offFreed = false, offPanel = true, onCreated = false, onPanel = false;
@@ -69,8 +70,8 @@ namespace MultiBalance.Tests
         var messages = Run(f =>
         {
           SignIn(f, "btnParam");
-          TextBox ip = Ui.Get<TextBox>(f, "tbParams_Ip5"), port = Ui.Get<TextBox>(f, "tbParams_Port5");
-          var on = Ui.Get<CheckBox>(f, "chbParamsTerminal5");
+          TextBox ip = Ui.Get<TextBox>(f, "tbParams_Ip2"), port = Ui.Get<TextBox>(f, "tbParams_Port2");
+          var on = Ui.Get<CheckBox>(f, "chbParamsTerminal2");
           var bg = Ui.Get<BgWorker>(f, "bgWorker");
           ip.Text = "127.0.0";
           Leave(ip);
@@ -82,16 +83,16 @@ namespace MultiBalance.Tests
 
           on.Checked = false;
           Click(f, "tsbParamsOk");
-          offDb = Sql("SELECT Enabled FROM Terminal WHERE id = 5");
-          (offFreed, offPanel) = (bg.TermIsNull(4), Ui.Get<Panel>(f, "panBalance5").Enabled);
+          offDb = Sql("SELECT Enabled FROM Terminal WHERE id = 2");
+          (offFreed, offPanel) = (bg.TermIsNull(1), Ui.Get<Panel>(f, "panBalance2").Enabled);
           on.Checked = true;
           Click(f, "tsbParamsOk");
-          onDb = Sql("SELECT Enabled FROM Terminal WHERE id = 5");
-          (onCreated, onPanel) = (!bg.TermIsNull(4), Ui.Get<Panel>(f, "panBalance5").Enabled);
+          onDb = Sql("SELECT Enabled FROM Terminal WHERE id = 2");
+          (onCreated, onPanel) = (!bg.TermIsNull(1), Ui.Get<Panel>(f, "panBalance2").Enabled);
         });
         Assert.Equal(new[] { "IP-адрес некорректный", "Отменить изменения?", "Закрыть приложение?" }, messages);
       }
-      finally { Sql("UPDATE Terminal SET Ip = @p0, Port = @p1, Enabled = @p2 WHERE id = 5", seed[0], int.Parse(seed[1]), seed[2] == "true"); }
+      finally { Sql("UPDATE Terminal SET Ip = @p0, Port = @p1, Enabled = @p2 WHERE id = 2", seed[0], int.Parse(seed[1]), seed[2] == "true"); }
       Assert.Equal(("65535", "127.0.0.1:" + seed[1]), (clamped, afterCancel));
       Assert.Equal((false, true, false), (offDb, offFreed, offPanel));
       Assert.Equal((true, true, true), (onDb, onCreated, onPanel));
