@@ -20,8 +20,13 @@ namespace MultiBalance
             {
                 // Under Mono a grid that may add rows, bound to a table a Fill takes from empty to filled, adds an empty
                 // row to it and stops showing the table: it may add rows again only once the Fill is over
+                // Under Mono, too, a row begun in the new row stays the grid's new row, and leaving it fails in EndEdit
+                // (index out of range): the row goes into the table as soon as one of its cells is edited
                 foreach (DataGridView dgv in new[] { dgvAccounts, dgvCulture, dgvFirms, dgvCorrWeight1, dgvCorrWeight2, dgvCorrWeight3, dgvCorrWeight4, dgvCorrWeight5 })
+                {
                     ((BindingSource)dgv.DataSource).ListChanged += (o, a) => { if (a.ListChangedType == ListChangedType.Reset && ((BindingSource)o).Count == 0 && dgv.AllowUserToAddRows) { dgv.AllowUserToAddRows = false; BeginInvoke(new MethodInvoker(() => dgv.AllowUserToAddRows = true)); } };
+                    dgv.CellEndEdit += (o, a) => { if (a.RowIndex == dgv.NewRowIndex) ((BindingSource)dgv.DataSource).EndEdit(); };
+                }
                 // data
                 taCategory.Fill(dsBalance.Category);
                 taFirm.Fill(dsBalance.Firm);

@@ -147,6 +147,31 @@ namespace MultiBalance.Tests
     }
 
     [Fact]
+    public void ACultureAddedThroughTheNewRowIsSavedOnOk()
+    {
+      string name = "Новая " + Tag();
+      try
+      {
+        var messages = Run(f =>
+        {
+          SignIn(f, "btnParam");
+          Ui.Get<TabControl>(f, "tabControlParams").SelectedIndex = 2;
+          Ui.Get<ComboBox>(f, "cbParamsReferences").SelectedIndex = 1;
+          Application.DoEvents();
+          var g = Ui.Get<DataGridView>(f, "dgvCulture");
+          g.CurrentCell = g[0, g.NewRowIndex];
+          g.BeginEdit(false);
+          g.EditingControl.Text = name;
+          g.CurrentCell = g[0, 0];
+          Click(f, "tsbParamsOk");
+        });
+        Assert.Equal(new[] { "Закрыть приложение?" }, messages);
+        Assert.Equal(1L, Sql("SELECT count(*) FROM Culture WHERE name = @p0", name));
+      }
+      finally { Sql("DELETE FROM Culture WHERE name = @p0", name); }
+    }
+
+    [Fact]
     public void CorrectionsOfAScaleAreEditedAndDeletedOnOk()
     {
       int culture = (int)Sql("INSERT INTO Culture (name) VALUES (@p0) RETURNING id", "Поправка " + Tag());
