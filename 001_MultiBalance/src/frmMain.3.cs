@@ -27,6 +27,8 @@ namespace MultiBalance
                     ((BindingSource)dgv.DataSource).ListChanged += (o, a) => { if (a.ListChangedType == ListChangedType.Reset && ((BindingSource)o).Count == 0 && dgv.AllowUserToAddRows) { dgv.AllowUserToAddRows = false; BeginInvoke(new MethodInvoker(() => dgv.AllowUserToAddRows = true)); } };
                     dgv.CellEndEdit += (o, a) => { if (a.RowIndex == dgv.NewRowIndex) ((BindingSource)dgv.DataSource).EndEdit(); };
                 }
+                // Under Mono a combo box column shows its cells' values, not their DisplayMember: the group's name is shown
+                dgvAccounts.CellFormatting += (o, a) => { if (a.ColumnIndex == AccountsCol_Role.Index && a.Value is int) { a.Value = dsBalance.Roles.Select("id = " + a.Value)[0]["name"]; a.FormattingApplied = true; } };
                 // data
                 taCategory.Fill(dsBalance.Category);
                 taFirm.Fill(dsBalance.Firm);
@@ -337,7 +339,7 @@ namespace MultiBalance
             {
                 // Enter, Delete and F2 act only when the grid has rows, but the key press is
                 // suppressed in every case so the grid itself never handles it.
-                case Keys.Return: if (CanToAssignmentS) docNavigation((int)ETabControlDocTags.DocAssignmentTag); suppressKeyPress = true; break;
+                case Keys.Return: dgvKeepRow(dgvShipment); if (CanToAssignmentS) docNavigation((int)ETabControlDocTags.DocAssignmentTag); suppressKeyPress = true; break;
                 case Keys.Insert: AddShipment(); suppressKeyPress = true; break;
                 case Keys.Delete: if (CanToAssignmentS) DeleteShipment(); suppressKeyPress = true; break;
                 case Keys.F2: if (CanToAssignmentS) EditShipment(); suppressKeyPress = true; break;
@@ -351,7 +353,7 @@ namespace MultiBalance
             bool suppressKeyPress = false;
             switch (e.KeyCode)
             {
-                case Keys.Return: if (CanToWeighing) docNavigation((int)ETabControlDocTags.DocWeighingTag); suppressKeyPress = true; break;
+                case Keys.Return: dgvKeepRow(dgvAssignment); if (CanToWeighing) docNavigation((int)ETabControlDocTags.DocWeighingTag); suppressKeyPress = true; break;
                 case Keys.Back: docNavigation((int)ETabControlDocTags.DocShipmentTag); suppressKeyPress = true; break;
                 case Keys.Insert: AddAssighnment(); suppressKeyPress = true; break;
                 case Keys.Delete: if (CanToWeighing) DeleteAssighnment(); suppressKeyPress = true; break;
@@ -376,12 +378,20 @@ namespace MultiBalance
             {
                 // Enter is swallowed so the grid does not move to the next row; the weighing level
                 // has no deeper page.
-                case Keys.Return: suppressKeyPress = true; break;
+                case Keys.Return: dgvKeepRow(dgvWeighing); suppressKeyPress = true; break;
                 case Keys.Back: docNavigation((int)ETabControlDocTags.DocAssignmentTag); suppressKeyPress = true; break;
                 case Keys.F5: dgv_Refresh_Focus(); suppressKeyPress = true; break;
                 case Keys.F2: if (CanEditWeighing) EditWeighing(); suppressKeyPress = true; break;
             }
             e.SuppressKeyPress = suppressKeyPress;
+        }
+
+        // Under Mono a grid moves to the next row on Enter even after its KeyDown handler suppressed the key:
+        // the row Enter was pressed on becomes current again once the key is processed
+        private void dgvKeepRow(DataGridView dgv)
+        {
+            DataGridViewCell cell = dgv.CurrentCell;
+            if (cell != null) BeginInvoke(new MethodInvoker(() => dgv.CurrentCell = cell));
         }
 
         private void dgvShipment_MouseDoubleClick(object sender, MouseEventArgs e)

@@ -1024,7 +1024,7 @@ namespace MultiBalance {
             this.tableLayoutPanel16.ColumnCount = 2;
             this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 600F));
             this.tableLayoutPanel16.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
-            this.tableLayoutPanel16.Controls.Add(this.btnParamsRestoreSel, 0, 1);
+            this.tableLayoutPanel16.Controls.Add(this.btnParamsRestoreSel, 1, 1);
             this.tableLayoutPanel16.Controls.Add(this.label2, 0, 0);
             this.tableLayoutPanel16.Controls.Add(this.tbParamsRestorePath, 0, 1);
             this.tableLayoutPanel16.Location = new System.Drawing.Point(25, 31);
@@ -1091,7 +1091,7 @@ namespace MultiBalance {
             this.tableLayoutPanel15.ColumnCount = 2;
             this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 600F));
             this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 200F));
-            this.tableLayoutPanel15.Controls.Add(this.btnParamsBackupSel, 0, 1);
+            this.tableLayoutPanel15.Controls.Add(this.btnParamsBackupSel, 1, 1);
             this.tableLayoutPanel15.Controls.Add(this.label1, 0, 0);
             this.tableLayoutPanel15.Controls.Add(this.tbParamsBackupPath, 0, 1);
             this.tableLayoutPanel15.Location = new System.Drawing.Point(25, 31);

@@ -49,8 +49,13 @@ namespace MultiBalance.Tests
 
     static T Get<T>(frmMain f, string name) => Ui.Get<T>(f, name);
 
-    // A key pressed on a document grid, handled by the KeyDown handler the designer wires to it.
-    static void Key(frmMain f, string grid, Keys key) => Ui.Call(f, grid + "_KeyDown", Get<DataGridView>(f, grid), new KeyEventArgs(key));
+    // A key pressed on a document grid: the grid raises KeyDown (the handler the designer wires to it), then processes
+    // the key itself; what that posts runs before the next key.
+    static void Key(frmMain f, string grid, Keys key)
+    {
+      Ui.Call(Get<DataGridView>(f, grid), "OnKeyDown", new KeyEventArgs(key));
+      Application.DoEvents();
+    }
 
     static void Ok(frmMain f) => Get<ToolStripButton>(f, "tsbDocEditOk").PerformClick();
 
@@ -274,8 +279,9 @@ namespace MultiBalance.Tests
     {
       DateTime d = NewDay();
       int a = Assignment(Shipment(d, 1, "W"), "W1", 20000);
+      Shipment(d, 1, "W9");   // listed after W: Enter on W must not move the grid to it
       Weighing(a, "Силос 1"); Weighing(a, "Силос 2");
-      string status = null;
+      string status = null, shipment = null;
       List<string> from = null;
       int page = -1, afterRefresh = 0;
       bool shipmentShown = true;
@@ -283,7 +289,7 @@ namespace MultiBalance.Tests
       {
         Key(f, "dgvShipment", Keys.Return);
         Key(f, "dgvAssignment", Keys.Return);
-        status = Get<ToolStripStatusLabel>(f, "tsslDocAssignment").Text;
+        status = Get<ToolStripStatusLabel>(f, "tsslDocShipment").Text + "; " + Get<ToolStripStatusLabel>(f, "tsslDocAssignment").Text;
         Ui.Answer<Dialogs.FrmUpdateWeighing>(w => { Ui.Get<TextBox>(w, "tbFrom").Text = "Силос 5"; Ui.Get<TextBox>(w, "tbTo").Text = "Авто 7"; });
         Key(f, "dgvWeighing", Keys.F2);
         from = Column(f, "dgvWeighing", "WeighingCol_from");
@@ -293,9 +299,11 @@ namespace MultiBalance.Tests
         Key(f, "dgvWeighing", Keys.Back);
         Key(f, "dgvAssignment", Keys.Back);
         page = Get<TabControl>(f, "tabControlDoc").SelectedIndex;
+        shipment = Convert.ToString(Get<DataGridView>(f, "dgvShipment").CurrentRow.Cells["ShipmentCol_docNo"].Value);
         shipmentShown = Get<ToolStripStatusLabel>(f, "tsslDocShipment").Visible;
       });
-      Assert.Equal("Задание №: 1, весы №: W1, отвесов: 2", status);
+      Assert.Equal("№: W от " + d.ToString("dd.MM.yyyy") + ", заданий: 1; Задание №: 1, весы №: W1, отвесов: 2", status);
+      Assert.Equal("W", shipment);
       Assert.Equal(new[] { "Силос 5", "Силос 2" }, from);
       Assert.Equal(2L, Sql("SELECT count(*) FROM WeighingS WHERE idAssignment = @p0 AND (weightFrom, weightTo) IN (('Силос 5', 'Авто 7'), ('Силос 2', 'Авто 2'))", a));
       Assert.Equal((3, 0, false), (afterRefresh, page, shipmentShown));

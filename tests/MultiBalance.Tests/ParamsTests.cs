@@ -106,7 +106,7 @@ namespace MultiBalance.Tests
       int free = (int)Sql("INSERT INTO Culture (name) VALUES (@p0) RETURNING id", "Свободная " + tag);
       int firm = (int)Sql("INSERT INTO Firm (name) VALUES (@p0) RETURNING id", "Фирма " + tag);
       Sql("INSERT INTO Shipment (type, docDate, docNo, idCulture, idSender) VALUES (5, @p0, @p1, @p2, @p3)", DateTime.Today, tag, used, firm);
-      object adminActive = null;
+      object adminActive = null, groups = null;
       try
       {
         var messages = Run(f =>
@@ -116,6 +116,7 @@ namespace MultiBalance.Tests
           Application.DoEvents();
           var acc = Ui.Get<DataGridView>(f, "dgvAccounts");
           int admin = Row(acc, 1, 1), me = Row(acc, 0, Login);
+          groups = acc[5, admin].FormattedValue;
           Delete(f, acc, "dgvAccounts_KeyDown", admin);
           acc[6, admin].Value = false;
           adminActive = acc[6, admin].Value;
@@ -139,6 +140,7 @@ namespace MultiBalance.Tests
         Assert.Equal(new[] { "Удалить учётную запись администратора невозможно", "Учётную записи администратора заблокировать невозможно",
           refused, "Удалить текущую запись?", refused, "Закрыть приложение?" }, messages);
         Assert.Equal((object)true, adminActive);
+        Assert.Equal("Администратор", groups);
         Assert.Equal(tag, Sql("SELECT description FROM Accounts WHERE login = @p0", Login));
         Assert.Equal(used.ToString(), Sql("SELECT string_agg(id::text, ',') FROM Culture WHERE id IN (@p0, @p1)", used, free));
         Assert.Equal(1L, Sql("SELECT count(*) FROM Firm WHERE id = @p0", firm));
@@ -229,6 +231,8 @@ namespace MultiBalance.Tests
       string dir = Path.Combine(Path.GetTempPath(), "i9d-" + ParamsTests.Tag()), file = Path.Combine(dir, "copy");
       Directory.CreateDirectory(dir);
       int culture = (int)ParamsTests.Sql("INSERT INTO Culture (name) VALUES ('До копии') RETURNING id");
+      bool beside = false;
+      (int, int) widths = (0, 0);
       try
       {
         var messages = ParamsTests.Run(f =>
@@ -237,6 +241,8 @@ namespace MultiBalance.Tests
           Ui.Get<TabControl>(f, "tabControlParams").SelectedIndex = 3;
           TextBox from = Ui.Get<TextBox>(f, "tbParamsBackupPath"), to = Ui.Get<TextBox>(f, "tbParamsRestorePath");
           Button backup = Ui.Get<Button>(f, "btnParamsBackup"), restore = Ui.Get<Button>(f, "btnParamsRestore");
+          beside = from.Right <= Ui.Get<Button>(f, "btnParamsBackupSel").Left && to.Right <= Ui.Get<Button>(f, "btnParamsRestoreSel").Left;
+          widths = (from.Width, to.Width);
           backup.PerformClick();
           from.Text = "/nonexistent-i9d/copy";
           backup.PerformClick();
@@ -252,6 +258,7 @@ namespace MultiBalance.Tests
           "Резервная копия создана успешно", "Путь '" + file + "' не существует",
           "Восстановление базы данных выполнено успешно\r\nЧтобы изменения вступили в силу, перезапустите приложение." }, messages);
         Assert.Equal("До копии", ParamsTests.Sql("SELECT name FROM Culture WHERE id = @p0", culture));
+        Assert.True(beside, "path boxes " + widths);
       }
       finally { Directory.Delete(dir, true); ParamsTests.Sql("DELETE FROM Culture WHERE id = @p0", culture); }
     }
