@@ -388,10 +388,10 @@ namespace MultiBalance
 
         // Under Mono a grid moves to the next row on Enter even after its KeyDown handler suppressed the key:
         // the row Enter was pressed on becomes current again once the key is processed
-        private void dgvKeepRow(DataGridView dgv)
+        internal static void dgvKeepRow(DataGridView dgv)
         {
             DataGridViewCell cell = dgv.CurrentCell;
-            if (cell != null) BeginInvoke(new MethodInvoker(() => dgv.CurrentCell = cell));
+            if (cell != null) dgv.BeginInvoke(new MethodInvoker(() => dgv.CurrentCell = cell));
         }
 
         private void dgvShipment_MouseDoubleClick(object sender, MouseEventArgs e)

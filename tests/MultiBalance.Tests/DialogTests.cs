@@ -93,6 +93,8 @@ namespace MultiBalance.Tests
     public void AssignmentSelectReturnsChosenAssignmentAndCancelKeepsIt()
     {
       var (day, _, a2) = ShipmentWithTwoAssignments();
+      Insert("INSERT INTO Shipment (type, docDate, docNo, weight, dose) VALUES (5, @d, 'Т-7', 9000, 300)", "@d", day);
+      int shipmentRow = -1;
       OnSta(() =>
       {
         var f = new FrmAssignmentSelect();
@@ -101,11 +103,14 @@ namespace MultiBalance.Tests
           Get<DateTimePicker>(f, "dtpShipmentBegin").Value = day;
           Get<ComboBox>(f, "cbDocShipmentType").SelectedIndex = 4;
           Key(f, Keys.Enter);
+          Key(f, Keys.Back);   // the shipment Enter was pressed on is still the current one
+          shipmentRow = Get<DataGridView>(f, "dgvShipment").CurrentCellAddress.Y;
+          Key(f, Keys.Enter);
           var g = Get<DataGridView>(f, "dgvAssignment");
           g.CurrentCell = g[0, 1];
           Key(f, Keys.Enter);
         });
-        Assert.Equal(DialogResult.OK, r);
+        Assert.Equal((DialogResult.OK, 0), (r, shipmentRow));
         Assert.Equal((a2, 5000u, 300u, 6, 2, "Силос 3", "Вагон 9"),
           (f.AssignId, f.AssignWeight, f.AssignDose, f.AssignIdVariant, f.AssignIdCulture, f.AssignFrom, f.AssignTo));
         Assert.Equal("Отгрузка на автомобиль\r\n№ Т-6 от " + day.ToString("dd.MM.yyyy") + ",\r\nзадание № 2", f.AssignName);

@@ -871,6 +871,7 @@ namespace MultiBalance
         private void dgvShipment_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return)
             {
+                frmMain.dgvKeepRow(this.dgvShipment);
                 if (this.CanToAssignmentS)
                 {
                     this.tsbToAssignments_Click(null, null);
