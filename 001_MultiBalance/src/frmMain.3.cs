@@ -22,13 +22,23 @@ namespace MultiBalance
                 // row to it and stops showing the table: it may add rows again only once the Fill is over
                 // Under Mono, too, a row begun in the new row stays the grid's new row, and leaving it fails in EndEdit
                 // (index out of range): the row goes into the table as soon as one of its cells is edited
+                // A combo box column under Mono shows its cells' values, not their DisplayMember: the name is looked up;
+                // its drop-down list, on the column's shared BindingSource, starts on that source's current item, and its edit ends
+                // by parsing the name shown: the cell's item is chosen, and the item chosen is ended as its value
                 foreach (DataGridView dgv in new[] { dgvAccounts, dgvCulture, dgvFirms, dgvCorrWeight1, dgvCorrWeight2, dgvCorrWeight3, dgvCorrWeight4, dgvCorrWeight5 })
                 {
                     ((BindingSource)dgv.DataSource).ListChanged += (o, a) => { if (a.ListChangedType == ListChangedType.Reset && ((BindingSource)o).Count == 0 && dgv.AllowUserToAddRows) { dgv.AllowUserToAddRows = false; BeginInvoke(new MethodInvoker(() => dgv.AllowUserToAddRows = true)); } };
                     dgv.CellEndEdit += (o, a) => { if (a.RowIndex == dgv.NewRowIndex) ((BindingSource)dgv.DataSource).EndEdit(); };
+                    dgv.CellFormatting += (o, a) => { DataGridViewComboBoxColumn c = dgv.Columns[a.ColumnIndex] as DataGridViewComboBoxColumn; int i = c != null && a.Value is int ? ((BindingSource)c.DataSource).Find(c.ValueMember, a.Value) : -1; if (i >= 0) { a.Value = ((DataRowView)((BindingSource)c.DataSource)[i])[c.DisplayMember]; a.FormattingApplied = true; } };
+                    dgv.EditingControlShowing += (o, a) =>
+                    {
+                        ComboBox cb = a.Control as ComboBox;
+                        if (cb == null) return;
+                        if (dgv.CurrentCell.Value is int) cb.SelectedValue = dgv.CurrentCell.Value;
+                        if (cb.Tag == null && Type.GetType("Mono.Runtime") != null) cb.DropDownClosed += (s, c) => BeginInvoke(new MethodInvoker(() => { object v = cb.SelectedValue; if (v == null || !dgv.IsCurrentCellInEditMode) return; cb.DataSource = null; cb.Items.Add(v.ToString()); cb.SelectedIndex = 0; dgv.EndEdit(); }));
+                        cb.Tag = dgv;
+                    };
                 }
-                // Under Mono a combo box column shows its cells' values, not their DisplayMember: the group's name is shown
-                dgvAccounts.CellFormatting += (o, a) => { if (a.ColumnIndex == AccountsCol_Role.Index && a.Value is int) { a.Value = dsBalance.Roles.Select("id = " + a.Value)[0]["name"]; a.FormattingApplied = true; } };
                 // data
                 taCategory.Fill(dsBalance.Category);
                 taFirm.Fill(dsBalance.Firm);

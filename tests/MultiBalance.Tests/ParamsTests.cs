@@ -176,9 +176,12 @@ namespace MultiBalance.Tests
     [Fact]
     public void CorrectionsOfAScaleAreEditedAndDeletedOnOk()
     {
-      int culture = (int)Sql("INSERT INTO Culture (name) VALUES (@p0) RETURNING id", "Поправка " + Tag());
+      string tag = Tag();
+      int culture = (int)Sql("INSERT INTO Culture (name) VALUES (@p0) RETURNING id", "Поправка " + tag);
+      int other = (int)Sql("INSERT INTO Culture (name) VALUES (@p0) RETURNING id", "Другая " + tag);
       const string add = "INSERT INTO CorrWeight (idBalance, idCulture, weight) VALUES (5, @p0, @p1) RETURNING id";
       int gone = (int)Sql(add, culture, 6), kept = (int)Sql(add, culture, 5);
+      object shown = null, listStartsOn = null;
       try
       {
         var messages = Run(f =>
@@ -187,15 +190,25 @@ namespace MultiBalance.Tests
           Ui.Get<TabControl>(f, "tabControlParams").SelectedIndex = 1;
           Application.DoEvents();
           var g = Ui.Get<DataGridView>(f, "dgvCorrWeight5");
+          g.CurrentCell = g[0, Row(g, 1, kept)];
+          shown = g.CurrentCell.FormattedValue;
+          g.BeginEdit(false);   // the culture's drop-down list: another culture is chosen
+          var list = (ComboBox)g.EditingControl;
+          listStartsOn = list.SelectedValue;
+          list.SelectedValue = other;
+          Ui.Call(list, "OnDropDownClosed", EventArgs.Empty);
+          Application.DoEvents();
           g.CurrentCell = g[3, Row(g, 1, kept)];
           g.CurrentCell.Value = 7;
           Delete(f, g, "dgvCorrWeight_KeyDown", Row(g, 1, gone));
           Click(f, "tsbParamsOk");
         });
         Assert.Equal(new[] { "Удалить текущую запись?", "Закрыть приложение?" }, messages);
-        Assert.Equal("7", Sql("SELECT string_agg(weight::text, ',') FROM CorrWeight WHERE idCulture = @p0", culture));
+        Assert.Equal(("Поправка " + tag, (object)culture), (shown, listStartsOn));
+        Assert.Equal("7", Sql("SELECT string_agg(weight::text, ',') FROM CorrWeight WHERE idCulture IN (@p0, @p1)", culture, other));
+        Assert.Equal(other, Sql("SELECT idCulture FROM CorrWeight WHERE id = @p0", kept));
       }
-      finally { Sql("DELETE FROM CorrWeight WHERE idCulture = @p0; DELETE FROM Culture WHERE id = @p0", culture); }
+      finally { Sql("DELETE FROM CorrWeight WHERE idCulture IN (@p0, @p1); DELETE FROM Culture WHERE id IN (@p0, @p1)", culture, other); }
     }
 
     [Fact]
