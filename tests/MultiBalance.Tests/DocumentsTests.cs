@@ -121,6 +121,7 @@ namespace MultiBalance.Tests
       var messages = Run(d, f =>
       {
         Key(f, "dgvShipment", Keys.Insert);
+        Assert.True(Get<ComboBox>(f, "cbDocShipmentEdit_class").Right < Get<Label>(f, "label17").Left, "the class list stands left of \"Год\"");
         Get<ComboBox>(f, "cbDocShipmentEdit_Type").SelectedIndex = 4;   // type 5
         Get<DateTimePicker>(f, "dtpDocShipmentEdit_docDate").Value = d;
         Get<TextBox>(f, "tbDocShipmentEdit_docNo").Text = "S1";
