@@ -18,27 +18,8 @@ namespace MultiBalance
             // Attempt to connect to database, read lookup tables and initialization of main GUI data forms
             try
             {
-                // Under Mono a grid that may add rows, bound to a table a Fill takes from empty to filled, adds an empty
-                // row to it and stops showing the table: it may add rows again only once the Fill is over
-                // Under Mono, too, a row begun in the new row stays the grid's new row, and leaving it fails in EndEdit
-                // (index out of range): the row goes into the table as soon as one of its cells is edited
-                // A combo box column under Mono shows its cells' values, not their DisplayMember: the name is looked up;
-                // its drop-down list, on the column's shared BindingSource, starts on that source's current item, and its edit ends
-                // by parsing the name shown: the cell's item is chosen, and the item chosen is ended as its value
-                foreach (DataGridView dgv in new[] { dgvAccounts, dgvCulture, dgvFirms, dgvCorrWeight1, dgvCorrWeight2, dgvCorrWeight3, dgvCorrWeight4, dgvCorrWeight5 })
-                {
-                    ((BindingSource)dgv.DataSource).ListChanged += (o, a) => { if (a.ListChangedType == ListChangedType.Reset && ((BindingSource)o).Count == 0 && dgv.AllowUserToAddRows) { dgv.AllowUserToAddRows = false; BeginInvoke(new MethodInvoker(() => dgv.AllowUserToAddRows = true)); } };
-                    dgv.CellEndEdit += (o, a) => { if (a.RowIndex == dgv.NewRowIndex) ((BindingSource)dgv.DataSource).EndEdit(); };
-                    dgv.CellFormatting += (o, a) => { DataGridViewComboBoxColumn c = dgv.Columns[a.ColumnIndex] as DataGridViewComboBoxColumn; int i = c != null && a.Value is int ? ((BindingSource)c.DataSource).Find(c.ValueMember, a.Value) : -1; if (i >= 0) { a.Value = ((DataRowView)((BindingSource)c.DataSource)[i])[c.DisplayMember]; a.FormattingApplied = true; } };
-                    dgv.EditingControlShowing += (o, a) =>
-                    {
-                        ComboBox cb = a.Control as ComboBox;
-                        if (cb == null) return;
-                        if (dgv.CurrentCell.Value is int) cb.SelectedValue = dgv.CurrentCell.Value;
-                        if (cb.Tag == null && Type.GetType("Mono.Runtime") != null) cb.DropDownClosed += (s, c) => BeginInvoke(new MethodInvoker(() => { object v = cb.SelectedValue; if (v == null || !dgv.IsCurrentCellInEditMode) return; cb.DataSource = null; cb.Items.Add(v.ToString()); cb.SelectedIndex = 0; dgv.EndEdit(); }));
-                        cb.Tag = dgv;
-                    };
-                }
+                // the Parameters page's grids under Mono
+                PageParamsGridsMonoInitialization();
                 // data
                 taCategory.Fill(dsBalance.Category);
                 taFirm.Fill(dsBalance.Firm);
@@ -403,6 +384,139 @@ namespace MultiBalance
             DataGridViewCell cell = dgv.CurrentCell;
             if (cell != null) dgv.BeginInvoke(new MethodInvoker(() => dgv.CurrentCell = cell));
         }
+
+        #region Parameters grids under Mono
+
+        /// <summary>
+        /// Under Mono the reference and correction grids of the Parameters page need help with their bound tables:
+        /// a Fill from empty, the new row and the combo box columns (.NET's grid does this itself).
+        /// </summary>
+        private void PageParamsGridsMonoInitialization()
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            foreach (DataGridView dgv in new[] { dgvAccounts, dgvCulture, dgvFirms, dgvCorrWeight1, dgvCorrWeight2, dgvCorrWeight3, dgvCorrWeight4, dgvCorrWeight5 })
+            {
+                ((BindingSource)dgv.DataSource).ListChanged += (o, e) => PageParamsGrid_ListChanged(dgv, e);
+                dgv.CellEnter += PageParamsGrid_CellEnter;
+                dgv.RowLeave += PageParamsGrid_RowLeave;
+                dgv.CellEndEdit += PageParamsGrid_CellEndEdit;
+                dgv.CellFormatting += PageParamsGrid_CellFormatting;
+                dgv.EditingControlShowing += PageParamsGrid_EditingControlShowing;
+            }
+        }
+
+        // A grid that may add rows, bound to a table a Fill takes from empty to filled, adds an empty row to it and
+        // stops showing the table: its new row is off while the Fill leaves the table empty, and back once the grid shows
+        // the table's rows (when the list is reset with rows, the grid has already taken them) or the Fill is over
+        private void PageParamsGrid_ListChanged(DataGridView dgv, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.Reset) return;
+            if (((BindingSource)dgv.DataSource).Count > 0) PageParamsGridNewRowOn(dgv);
+            else if (dgv.AllowUserToAddRows)
+            {
+                dgv.AllowUserToAddRows = false;
+                BeginInvoke(new MethodInvoker(() => PageParamsGridNewRowOn(dgv)));
+            }
+        }
+
+        // The grid's new row comes back unless a row is being added
+        private static void PageParamsGridNewRowOn(DataGridView dgv)
+        {
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            if (bs.Count == 0 || !((DataRowView)bs[bs.Count - 1]).IsNew) dgv.AllowUserToAddRows = true;
+        }
+
+        // Mono's grid adds the row for its new row twice (the first one ended with its defaults): the row is added here
+        // when the new row is entered, with the grid's new row off until the row is ended or dropped, so that the grid's
+        // own adding never runs
+        private void PageParamsGrid_CellEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (e.RowIndex != dgv.NewRowIndex || dgv.Rows[e.RowIndex].DataBoundItem != null) return;   // while binding, the last row counts as new
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            dgv.AllowUserToAddRows = false;
+            bs.AddNew();
+            dgv.CurrentCell = dgv[e.ColumnIndex, bs.Count - 1];
+        }
+
+        // An added row is ended on the first edit of one of its cells
+        private void PageParamsGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (PageParamsGridEndNew(dgv, e.RowIndex)) PageParamsGridNewRowOn(dgv);
+        }
+
+        // An added row left without an edit is ended before the cursor leaves it (leaving would end it too), and dropped
+        // once the cursor has left
+        private void PageParamsGrid_RowLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            DataRowView row = dgv.Rows[e.RowIndex].DataBoundItem as DataRowView;
+            if (PageParamsGridEndNew(dgv, e.RowIndex)) BeginInvoke(new MethodInvoker(() => PageParamsGridDropRow(dgv, row)));
+        }
+
+        // An added row is ended with the list's change events off: the table's view reports it added a second time,
+        // and the grid would show another row with no data behind it
+        private static bool PageParamsGridEndNew(DataGridView dgv, int rowIndex)
+        {
+            DataRowView row = dgv.Rows[rowIndex].DataBoundItem as DataRowView;
+            if (row == null || !row.IsNew) return false;
+            BindingSource bs = (BindingSource)dgv.DataSource;
+            bs.RaiseListChangedEvents = false;
+            bs.EndEdit();
+            bs.RaiseListChangedEvents = true;
+            return true;
+        }
+
+        private static void PageParamsGridDropRow(DataGridView dgv, DataRowView row)
+        {
+            if (row.Row.RowState == DataRowState.Added) row.Delete();
+            PageParamsGridNewRowOn(dgv);
+        }
+
+        // A combo box column shows its cells' values, not their DisplayMember: the name is looked up
+        private void PageParamsGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn column = ((DataGridView)sender).Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (column == null || !(e.Value is int)) return;
+            BindingSource items = (BindingSource)column.DataSource;
+            int i = items.Find(column.ValueMember, e.Value);
+            if (i < 0) return;
+            e.Value = ((DataRowView)items[i])[column.DisplayMember];
+            e.FormattingApplied = true;
+        }
+
+        // The drop-down list of a combo box cell, on the column's shared BindingSource, starts on that source's current
+        // item: the cell's item is chosen
+        private void PageParamsGrid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            ComboBox cb = e.Control as ComboBox;
+            if (cb == null) return;
+            if (dgv.CurrentCell.Value is int) cb.SelectedValue = dgv.CurrentCell.Value;
+            if (cb.Tag == null) cb.DropDownClosed += PageParamsGridCombo_DropDownClosed;
+            cb.Tag = dgv;
+        }
+
+        // The edit of a combo box cell ends by parsing the name shown: the item chosen is ended as its value
+        private void PageParamsGridCombo_DropDownClosed(object sender, EventArgs e)
+        {
+            ComboBox cb = (ComboBox)sender;
+            BeginInvoke(new MethodInvoker(() => PageParamsGridComboEndEdit(cb)));
+        }
+
+        private void PageParamsGridComboEndEdit(ComboBox cb)
+        {
+            DataGridView dgv = (DataGridView)cb.Tag;
+            object value = cb.SelectedValue;
+            if (value == null || !dgv.IsCurrentCellInEditMode) return;
+            cb.DataSource = null;
+            cb.Items.Add(value.ToString());
+            cb.SelectedIndex = 0;
+            dgv.EndEdit();
+        }
+
+        #endregion
 
         private void dgvShipment_MouseDoubleClick(object sender, MouseEventArgs e)
         {

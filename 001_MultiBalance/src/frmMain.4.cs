@@ -470,6 +470,7 @@ namespace MultiBalance
                             if (result == DialogResult.Yes)
                             {
                                 int rowIndex = dgvAccounts.CurrentCell.RowIndex;
+                                dgvAccounts.CurrentCell = null;   // under Mono the removal would move the cursor into the new row, which adds one
                                 ((BindingSource)dgvAccounts.DataSource).RemoveAt(rowIndex);
                                 bRefAccountsChanged = true;
                                 PageParamsParamsChanged = true;
@@ -523,6 +524,7 @@ namespace MultiBalance
                             DialogResult result = MessageBox.Show("Удалить текущую запись?", Globals.AuthData.AppName, MessageBoxButtons.YesNo);
                             if (result == DialogResult.Yes)
                             {
+                                dgvCulture.CurrentCell = null;
                                 ((BindingSource)dgvCulture.DataSource).RemoveAt(rowIndex);
                                 bRefCultureChanged = true;
                                 PageParamsParamsChanged = true;
@@ -569,6 +571,7 @@ namespace MultiBalance
                             DialogResult result = MessageBox.Show("Удалить текущую запись?", Globals.AuthData.AppName, MessageBoxButtons.YesNo);
                             if (result == DialogResult.Yes)
                             {
+                                dgvFirms.CurrentCell = null;
                                 ((BindingSource)dgvFirms.DataSource).RemoveAt(rowIndex);
                                 bRefFirmsChanged = true;
                                 PageParamsParamsChanged = true;
@@ -785,6 +788,7 @@ namespace MultiBalance
                         if (result == DialogResult.Yes)
                         {
                             int rowIndex = dgv.CurrentCell.RowIndex;
+                            dgv.CurrentCell = null;
                             ((BindingSource)dgv.DataSource).RemoveAt(rowIndex);
                             switch ((String)dgv.Tag)
                             {

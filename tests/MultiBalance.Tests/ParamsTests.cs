@@ -148,29 +148,68 @@ namespace MultiBalance.Tests
       finally { Sql("DELETE FROM Shipment WHERE docNo = @p0; DELETE FROM Culture WHERE id = @p1; DELETE FROM Firm WHERE id = @p2", tag, used, firm); }
     }
 
-    [Fact]
-    public void ACultureAddedThroughTheNewRowIsSavedOnOk()
+    // A click into a cell, as the mouse gives it to the grid.
+    static void ClickCell(DataGridView g, int col, int row)
     {
-      string name = "Новая " + Tag();
+      var r = g.GetCellDisplayRectangle(col, row, false);
+      var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+      Ui.Call(g, "OnMouseDown", e);
+      Ui.Call(g, "OnMouseUp", e);
+    }
+
+    // The current cell typed into, then Tab.
+    static void TypeTab(DataGridView g, string text)
+    {
+      g.BeginEdit(false);
+      g.EditingControl.Text = text;
+      Ui.Call(g, "ProcessDialogKey", Keys.Tab);
+    }
+
+    [Fact]
+    public void RowsTypedIntoTheNewRowOfTheAccountsAndOfAnEmptyCorrectionGridAreSavedOnceByOk()
+    {
+      string login = "n" + Tag();
+      int culture = (int)Sql("INSERT INTO Culture (name) VALUES (@p0) RETURNING id", "Новая " + login);
+      int accountsShown = 0, correctionsShown = 0;
+      object correctionsBefore = null;
       try
       {
         var messages = Run(f =>
         {
           SignIn(f, "btnParam");
-          Ui.Get<TabControl>(f, "tabControlParams").SelectedIndex = 2;
-          Ui.Get<ComboBox>(f, "cbParamsReferences").SelectedIndex = 1;
+          var tabs = Ui.Get<TabControl>(f, "tabControlParams");
+          tabs.SelectedIndex = 2;
           Application.DoEvents();
-          var g = Ui.Get<DataGridView>(f, "dgvCulture");
-          g.CurrentCell = g[0, g.NewRowIndex];
-          g.BeginEdit(false);
-          g.EditingControl.Text = name;
-          g.CurrentCell = g[0, 0];
+          var acc = Ui.Get<DataGridView>(f, "dgvAccounts");
+          ClickCell(acc, 0, acc.NewRowIndex);
+          TypeTab(acc, login);
+          TypeTab(acc, "Смена А");
           Click(f, "tsbParamsOk");
+          accountsShown = acc.Rows.Count;
+
+          correctionsBefore = Sql("SELECT count(*) FROM CorrWeight WHERE idBalance = 1");
+          tabs.SelectedIndex = 1;
+          Application.DoEvents();
+          var g = Ui.Get<DataGridView>(f, "dgvCorrWeight1");
+          ClickCell(g, 0, g.NewRowIndex);
+          ClickCell(g, 0, g.CurrentCell.RowIndex);   // the culture's drop-down list
+          var list = (ComboBox)g.EditingControl;
+          list.SelectedValue = culture;
+          Ui.Call(list, "OnDropDownClosed", EventArgs.Empty);
+          Application.DoEvents();
+          ClickCell(g, 3, g.CurrentCell.RowIndex);
+          TypeTab(g, "12");
+          Click(f, "tsbParamsOk");
+          correctionsShown = g.Rows.Count;
         });
         Assert.Equal(new[] { "Закрыть приложение?" }, messages);
-        Assert.Equal(1L, Sql("SELECT count(*) FROM Culture WHERE name = @p0", name));
+        Assert.Equal(1L, Sql("SELECT count(*) FROM Accounts WHERE login = @p0 AND description = 'Смена А' AND idRole = 0", login));
+        Assert.Equal((long)Sql("SELECT count(*) FROM Accounts") + 1, accountsShown);
+        Assert.Equal(0L, correctionsBefore);
+        Assert.Equal(12, Sql("SELECT weight FROM CorrWeight WHERE idBalance = 1 AND idCulture = @p0", culture));
+        Assert.Equal(1L + 1, correctionsShown);
       }
-      finally { Sql("DELETE FROM Culture WHERE name = @p0", name); }
+      finally { Sql("DELETE FROM Accounts WHERE login = @p0; DELETE FROM CorrWeight WHERE idCulture = @p1; DELETE FROM Culture WHERE id = @p1", login, culture); }
     }
 
     [Fact]
