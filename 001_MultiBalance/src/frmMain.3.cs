@@ -443,7 +443,7 @@ namespace MultiBalance
         private void PageParamsGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
-            if (PageParamsGridEndNew(dgv, e.RowIndex)) PageParamsGridNewRowOn(dgv);
+            if (PageParamsGridEndNew(dgv, dgv.Rows[e.RowIndex].DataBoundItem as DataRowView)) PageParamsGridNewRowOn(dgv);
         }
 
         // An added row left without an edit is ended before the cursor leaves it (leaving would end it too), and dropped
@@ -452,14 +452,13 @@ namespace MultiBalance
         {
             DataGridView dgv = (DataGridView)sender;
             DataRowView row = dgv.Rows[e.RowIndex].DataBoundItem as DataRowView;
-            if (PageParamsGridEndNew(dgv, e.RowIndex)) BeginInvoke(new MethodInvoker(() => PageParamsGridDropRow(dgv, row)));
+            if (PageParamsGridEndNew(dgv, row)) BeginInvoke(new MethodInvoker(() => PageParamsGridDropRow(dgv, row)));
         }
 
         // An added row is ended with the list's change events off: the table's view reports it added a second time,
         // and the grid would show another row with no data behind it
-        private static bool PageParamsGridEndNew(DataGridView dgv, int rowIndex)
+        private static bool PageParamsGridEndNew(DataGridView dgv, DataRowView row)
         {
-            DataRowView row = dgv.Rows[rowIndex].DataBoundItem as DataRowView;
             if (row == null || !row.IsNew) return false;
             BindingSource bs = (BindingSource)dgv.DataSource;
             bs.RaiseListChangedEvents = false;
