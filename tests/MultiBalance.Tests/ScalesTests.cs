@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Net.Sockets;
@@ -18,19 +17,11 @@ namespace MultiBalance.Tests
   // stand-ins. Scale 5 (the stand-in's 127.0.0.1:10005): TerminalTests use scales 1-4 of the stand-in.
   public class ScalesTests
   {
-    const string Db = "Data Source=127.0.0.1;Initial Catalog=Balance;User ID=sa;";
     const int Port = 10005;
     static readonly Random Rnd = new Random();
     static readonly string Login = "ic" + Guid.NewGuid().ToString("N").Substring(0, 10);
 
-    static DataRowCollection Rows(string sql, params object[] args)
-    {
-      var cmd = new SqlCommand(sql, new SqlConnection(Db));
-      for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
-      var t = new DataTable();
-      new SqlDataAdapter(cmd).Fill(t);
-      return t.Rows;
-    }
+    static DataRowCollection Rows(string sql, params object[] args) => TerminalTests.Rows(sql, args);
 
     // A shipment of type 6 ("Отгрузка на ж/д транспорт") on a day of its own, with an assignment (dose 1000) of each
     // weight given; returns the day and the assignments' ids.

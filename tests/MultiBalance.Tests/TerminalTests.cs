@@ -113,7 +113,7 @@ namespace MultiBalance.Tests
       }
     }
 
-    static DataRowCollection Rows(string sql, params object[] args)
+    internal static DataRowCollection Rows(string sql, params object[] args)
     {
       var cmd = new SqlCommand(sql, new SqlConnection(Db));
       for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
