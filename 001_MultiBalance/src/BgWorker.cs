@@ -36,6 +36,7 @@ namespace MultiBalance
             bgWorker.WorkerReportsProgress = bgWorker.WorkerSupportsCancellation = true;
             bgWorker.DoWork += new DoWorkEventHandler(bgWorker_DoWork);
             bgWorker.ProgressChanged += new ProgressChangedEventHandler(bgWorker_ProgressChanged);
+            bgWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(bgWorker_RunWorkerCompleted);
             this.DgvFillAndFocus = DgvFillAndFocus;
         }
 
@@ -84,20 +85,35 @@ namespace MultiBalance
         public void processIn()
         {
             for (int idTerm = 0; idTerm < 5; idTerm++)
-                if (terminal[idTerm] != null)
-                    terminal[idTerm].ProcessIn();
+            {
+                // The slot is read once: the UI thread may free it (FreeTerminal) meanwhile.
+                Terminal term = terminal[idTerm];
+                if (term != null)
+                    term.ProcessIn();
+            }
         }
 
         private void processOut()
         {
             for (int idTerm = 0; idTerm < 5; idTerm++)
-                if (terminal[idTerm] != null) 
-                    terminal[idTerm].ProcessOut(cntCyclesToVisual);
+            {
+                Terminal term = terminal[idTerm];
+                if (term != null)
+                    term.ProcessOut(cntCyclesToVisual);
+            }
         }
 
         public void CancelBgWorker()
         {
             bgWorker.CancelAsync();
+        }
+
+        private void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // An exception of a terminal's processing ends the loop: it is shown, and the polling goes on.
+            if (e.Error == null) return;
+            MessageBox.Show("Ошибка опроса терминалов:\r\n" + e.Error.Message, AuthData.AppName);
+            bgWorker.RunWorkerAsync();
         }
 
         private void bgWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)

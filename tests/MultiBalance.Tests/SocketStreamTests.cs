@@ -9,8 +9,10 @@ namespace MultiBalance.Tests
 {
   public class SocketStreamTests
   {
-    [Fact]
-    public void RequestToListenerEndsReceivedWithReply()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void RequestToListenerEndsReceivedWithReply(bool withId)
     {
       var listener = new TcpListener(IPAddress.Loopback, 0);
       listener.Start();
@@ -29,7 +31,7 @@ namespace MultiBalance.Tests
       });
       server.Start();
 
-      var ss = new SocketStream("127.0.0.1", port, Encoding.ASCII.GetBytes("W?"));
+      var ss = withId ? new SocketStream("127.0.0.1", port, Encoding.ASCII.GetBytes("W?"), 7) : new SocketStream("127.0.0.1", port, Encoding.ASCII.GetBytes("W?"));
       ss.BeginRequest();
       for (int i = 0; i < 100 && ss.ReadyState != ESocketState.Received; i++)
         Thread.Sleep(20);
@@ -39,6 +41,22 @@ namespace MultiBalance.Tests
 
       Assert.Equal(ESocketState.Received, ss.ReadyState);
       Assert.Equal("OK:W?", Encoding.ASCII.GetString(ss.RespBuffer));
+    }
+
+    [Fact]
+    public void RefusedConnectionEndsConnErr()
+    {
+      var listener = new TcpListener(IPAddress.Loopback, 0);
+      listener.Start();
+      int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+      listener.Stop();
+
+      var ss = new SocketStream("127.0.0.1", port, Encoding.ASCII.GetBytes("?"));
+      ss.BeginRequest();
+      for (int i = 0; i < 100 && ss.ReadyState == ESocketState.Waiting; i++)
+        Thread.Sleep(20);
+
+      Assert.Equal(ESocketState.ConnErr, ss.ReadyState);
     }
   }
 }

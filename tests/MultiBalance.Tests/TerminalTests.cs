@@ -233,6 +233,48 @@ namespace MultiBalance.Tests
     }
 
     [Fact]
+    public void AReplyCutShortIsShownAndThePollingGoesOn()
+    {
+      var l = new TcpListener(IPAddress.Loopback, 0);
+      l.Start();
+      int asked = 0;
+      new Thread(() =>
+      {
+        try
+        {
+          for (; ; )
+            using (var c = l.AcceptTcpClient())
+            {
+              c.GetStream().Read(new byte[128], 0, 128);
+              var reply = Encoding.ASCII.GetBytes(Interlocked.Increment(ref asked) == 1 ? "ST I" : "ST I 0 00 0 0 0 0");
+              c.GetStream().Write(reply, 0, reply.Length);
+            }
+        }
+        catch (Exception) { }   // the listener stopped
+      }) { IsBackground = true }.Start();
+      string shown = null;
+      OnScale(0, ((IPEndPoint)l.LocalEndpoint).Port, (bg, s) =>
+      {
+        var boxes = new System.Windows.Forms.Timer { Interval = 50 };
+        boxes.Tick += (o, e) =>
+        {
+          foreach (Form box in Application.OpenForms)
+            if (box.GetType().Name == "MessageBoxForm" && box.Visible)
+            {
+              shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+              box.Controls.OfType<Button>().First().PerformClick();
+              return;
+            }
+        };
+        boxes.Start();
+        Until(() => shown != null && asked > 5 && s.Led1.BackColor == Color.LimeGreen);
+        boxes.Dispose();
+      });
+      l.Stop();
+      Assert.StartsWith("Ошибка опроса терминалов:", shown);
+    }
+
+    [Fact]
     public void ArchiveOfAPeriodIsWrittenToAnAssignmentInOneTransaction()
     {
       int weighed = NewAssignment(2000, 1000), target = NewAssignment(2000, 1000);

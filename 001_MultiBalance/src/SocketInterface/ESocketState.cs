@@ -1,7 +1,7 @@
 namespace MultiBalance.SocketInterface
 {
   /// <summary>
-  /// State of one SocketStream request: not sent, sent and waiting, connection refused, reply received.
+  /// State of one SocketStream request: not sent, sent and waiting, connection failed, reply received.
   /// </summary>
   public enum ESocketState
   {

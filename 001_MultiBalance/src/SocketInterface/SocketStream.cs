@@ -48,14 +48,14 @@ namespace MultiBalance.SocketInterface
     }
 
     /// <summary>
-    /// This overload stores instr and id but leaves lstInstr empty, so connectCallback fails at
-    /// lstInstr[0] and closes the socket.
+    /// This overload queues the request in lstInstr too, and also stores instr and id.
     /// </summary>
     public SocketStream(string ip, int port, byte[] instr, int id)
     {
       ReadyState = ESocketState.Idle;
       IPAddress address = IPAddress.Parse(ip);
       remoteEP = new IPEndPoint(address, port);
+      lstInstr.Add(instr);
       this.instr = instr;
       this.id = id;
     }
@@ -72,13 +72,13 @@ namespace MultiBalance.SocketInterface
     {
       try
       {
+        // EndConnect comes first so a failed connect surfaces here as a SocketException.
+        client.EndConnect(ar);
         if (!client.Connected)
         {
           return;
         }
 
-        // EndConnect must come before Send so a failed connect surfaces here as a SocketException.
-        client.EndConnect(ar);
         client.Send(lstInstr[0]);
         // The last queued request is never removed, so a repeat BeginRequest resends it.
         if (lstInstr.Count > 1) lstInstr.RemoveAt(0);
@@ -86,18 +86,15 @@ namespace MultiBalance.SocketInterface
         // kept only in part.
         client.BeginReceive(buffer, 0, BufferSize, SocketFlags.None, new AsyncCallback(receiveCallback), null);
       }
-      catch (SocketException e)
+      catch (SocketException)
       {
-        // Only error 10061 sets ConnErr; other failures leave the state at Waiting.
-        if (e.ErrorCode == 10061)
-        {
-          ReadyState = ESocketState.ConnErr;
-        }
-
+        // Any failure to connect or send (refused, unreachable, timed out) sets ConnErr.
+        ReadyState = ESocketState.ConnErr;
         Close();
       }
       catch (Exception)
       {
+        ReadyState = ESocketState.ConnErr;
         Close();
       }
     }
