@@ -258,9 +258,9 @@ namespace MultiBalance
                         fillStatusStrip((int)ETabControlDocTags.DocAssignmentTag);
                         if (tabControlDoc.SelectedIndex > (int)ETabControlDocTags.DocAssignmentTag) // Позиция таблицы в dgv текущая
                         {
-                            // On the weighing tab the code reads the selected weighing row without
-                            // a row-count check.
-                            int idW = (int)dgvWeighing.SelectedRows[0].Cells[1].Value;
+                            // An assignment with no weighings yet has no weighing row to keep: the
+                            // refill then starts on the first row.
+                            int idW = dgvWeighing.Rows.Count > 0 ? (int)dgvWeighing.SelectedRows[0].Cells[1].Value : 0;
                             dgvWeighingAssignment.ClearSelection();
                             dgvWeighingShipment.ClearSelection();
                             dgvFocusWeighing(idW, idA);
@@ -297,7 +297,7 @@ namespace MultiBalance
         {
             fillWeighing(idA);
             DataGridViewRowCollection Rows = dgvWeighing.Rows;
-            dgvWeighing.CurrentCell = dgvWeighing[0, idToRowIndex(Rows, id)];
+            if (Rows.Count > 0) dgvWeighing.CurrentCell = dgvWeighing[0, idToRowIndex(Rows, id)];
         }
 
         /// <summary>

@@ -331,8 +331,10 @@ namespace MultiBalance
             tbDocShipmentEdit_weight.TextChanged -= new EventHandler(tbDocEdit_Digits_TextChanged);
             DocEditHasChanges = true;
             // Spaces from earlier grouping are removed before parsing, so "1 234" reads as 1234.
-            int iWeight = Int32.Parse(tb.Text.Replace(" ", ""));
-            String sWeight = iWeight.ToString();
+            // Text that is not a whole number (the key filter lets '.' through) or is too large for
+            // an int clears the box, as in tbBalance_Digits_TextChanged.
+            int iWeight;
+            String sWeight = Int32.TryParse(tb.Text.Replace(" ", ""), out iWeight) ? iWeight.ToString() : "";
             int weigthLen = sWeight.Length;
             // Both insert positions come from the length before any insert. The second insert is
             // to the left of the first, so it does not shift it. For 1234567 (length 7): insert at

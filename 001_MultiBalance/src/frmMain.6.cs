@@ -239,8 +239,8 @@ namespace MultiBalance
             // cleared.
             AssignmentVariant = Convert.ToInt32(cbDocAssignmentEdit_Variant.SelectedValue);
             
-            object localShipmentIdCulture = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value);
-            // If the shipment has no culture (0), every culture is offered, including the empty
+            object localShipmentIdCulture = dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value == DBNull.Value ? 0 : Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value);
+            // If the shipment has no culture (0 or empty), every culture is offered, including the empty
             // row. Otherwise only the shipment's own culture is offered, so an assignment cannot
             // differ from its shipment. The class list below follows the same rule.
             if (Convert.ToInt32(localShipmentIdCulture) == 0)
@@ -255,7 +255,7 @@ namespace MultiBalance
                 cbDocAssignmentEdit_Culture.DataSource = dv;
             }            
 
-            object localShipmentClassId = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value);
+            object localShipmentClassId = dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value == DBNull.Value ? 0 : Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value);
             if (Convert.ToInt32(localShipmentClassId) == 0)
             {
                 cbDocAssignmentEdit_class.DataSource = dsBalance.Class;
@@ -294,7 +294,8 @@ namespace MultiBalance
             dtpDocShipmentEdit_docDate.Value = (DateTime)dgvShipment.SelectedRows[0].Cells["ShipmentCol_docDate"].Value;
             tbDocShipmentEdit_docNo.Text = dgvShipment.SelectedRows[0].Cells["ShipmentCol_docNo"].Value.ToString();
             tbDocShipmentEdit_weight.Text = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_weight"].Value).ToString();
-            tbDocShipmentEdit_dose.Text = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_dose"].Value).ToString();
+            if ((dgvShipment.SelectedRows[0].Cells["ShipmentCol_dose"].Value) != DBNull.Value) 
+                tbDocShipmentEdit_dose.Text = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_dose"].Value).ToString();
             if ((dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value) != DBNull.Value) 
                 cbDocShipmentEdit_Culture.SelectedValue = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value);
             if ((dgvShipment.SelectedRows[0].Cells["ShipmentCol_class"].Value) != DBNull.Value) 

@@ -59,6 +59,9 @@ namespace MultiBalance.Tests
 
     static void Ok(frmMain f) => Get<ToolStripButton>(f, "tsbDocEditOk").PerformClick();
 
+    // A character typed into a box: the key message as the box gets it (KeyPress, then the text).
+    static void Type(TextBox tb, char c) => Ui.Call(tb, "WndProc", Message.Create(tb.Handle, 0x0102, (IntPtr)c, IntPtr.Zero));
+
     static List<string> Column(frmMain f, string grid, string column) =>
       Get<DataGridView>(f, grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToList();
 
@@ -117,10 +120,13 @@ namespace MultiBalance.Tests
     public void ShipmentIsAddedEditedAndDeleted()
     {
       DateTime d = NewDay();
-      string editedNo = null, editedWeight = null;
+      string editedNo = null, editedWeight = null, typedPoint = null;
       var messages = Run(d, f =>
       {
         Key(f, "dgvShipment", Keys.Insert);
+        Get<TextBox>(f, "tbDocShipmentEdit_weight").Text = "1500";
+        Type(Get<TextBox>(f, "tbDocShipmentEdit_weight"), '.');   // the key filter lets '.' through
+        typedPoint = Get<TextBox>(f, "tbDocShipmentEdit_weight").Text;
         Assert.True(Get<ComboBox>(f, "cbDocShipmentEdit_class").Right < Get<Label>(f, "label17").Left, "the class list stands left of \"Год\"");
         Get<ComboBox>(f, "cbDocShipmentEdit_Type").SelectedIndex = 4;   // type 5
         Get<DateTimePicker>(f, "dtpDocShipmentEdit_docDate").Value = d;
@@ -141,7 +147,7 @@ namespace MultiBalance.Tests
         Key(f, "dgvShipment", Keys.Delete);
         Assert.Empty(Column(f, "dgvShipment", "ShipmentCol_docNo"));
       });
-      Assert.Equal(("S1", "30 000"), (editedNo, editedWeight));
+      Assert.Equal(("S1", "30 000", ""), (editedNo, editedWeight, typedPoint));
       Assert.Equal(new[] { "Удалить текущую отгрузку?" }, messages);
       Assert.Null(Sql("SELECT id FROM Shipment WHERE docDate = @p0", d));
     }
@@ -209,6 +215,7 @@ namespace MultiBalance.Tests
     {
       DateTime d = NewDay();
       int s = Shipment(d, 1, "A");
+      Sql("UPDATE Shipment SET idCulture = NULL, idClass = NULL WHERE id = @p0", s);   // no culture or class in the database
       string status = null, bound = null, editBound = null;
       var messages = Run(d, f =>
       {
@@ -280,11 +287,11 @@ namespace MultiBalance.Tests
     {
       DateTime d = NewDay();
       int a = Assignment(Shipment(d, 1, "W"), "W1", 20000);
-      Shipment(d, 1, "W9");   // listed after W: Enter on W must not move the grid to it
+      int empty = Assignment(Shipment(d, 1, "W9"), "W91", 20000);   // listed after W: Enter on W must not move the grid to it
       Weighing(a, "Силос 1"); Weighing(a, "Силос 2");
       string status = null, shipment = null;
       List<string> from = null;
-      int page = -1, afterRefresh = 0;
+      int page = -1, afterRefresh = 0, firstWeighing = 0;
       bool shipmentShown = true;
       Run(d, f =>
       {
@@ -302,12 +309,21 @@ namespace MultiBalance.Tests
         page = Get<TabControl>(f, "tabControlDoc").SelectedIndex;
         shipment = Convert.ToString(Get<DataGridView>(f, "dgvShipment").CurrentRow.Cells["ShipmentCol_docNo"].Value);
         shipmentShown = Get<ToolStripStatusLabel>(f, "tsslDocShipment").Visible;
+
+        // F5 on the weighings of an assignment that has none yet, then its first weighing comes
+        Key(f, "dgvShipment", Keys.Down);
+        Key(f, "dgvShipment", Keys.Return);
+        Key(f, "dgvAssignment", Keys.Return);
+        Key(f, "dgvWeighing", Keys.F5);
+        Weighing(empty, "Силос 4");
+        Key(f, "dgvWeighing", Keys.F5);
+        firstWeighing = Get<DataGridView>(f, "dgvWeighing").Rows.Count;
       });
       Assert.Equal("№: W от " + d.ToString("dd.MM.yyyy") + ", заданий: 1; Задание №: 1, весы №: W1, отвесов: 2", status);
       Assert.Equal("W", shipment);
       Assert.Equal(new[] { "Силос 5", "Силос 2" }, from);
       Assert.Equal(2L, Sql("SELECT count(*) FROM WeighingS WHERE idAssignment = @p0 AND (weightFrom, weightTo) IN (('Силос 5', 'Авто 7'), ('Силос 2', 'Авто 2'))", a));
-      Assert.Equal((3, 0, false), (afterRefresh, page, shipmentShown));
+      Assert.Equal((3, 0, false, 1), (afterRefresh, page, shipmentShown, firstWeighing));
     }
   }
 }
