@@ -219,9 +219,9 @@ namespace MultiBalance
                     if (!PageParamsIP_Leave(tbParams_Ip1)) return;
                     trow = dsBalance.Terminal.FindByid(1);
                     Globals.TermAddrs.Items[0].Ip = trow.Ip = tbParams_Ip1.Text;
-                    // Convert.ToUInt16 throws if the text is not a number in 0..65535. The port
-                    // Leave handler clamps high values and empty text first, but it does not
-                    // reject text that is not a number.
+                    // The port box is put into 0..65535 as its Leave handler does (the OK button
+                    // takes no focus, so Leave may not have run) before Convert.ToUInt16.
+                    PageParamsPort_Leave(tbParams_Port1);
                     Globals.TermAddrs.Items[0].Port = trow.Port = Convert.ToUInt16(tbParams_Port1.Text);
                     Globals.TermAddrs.Items[0].Enabled = trow.Enabled = chbParamsTerminal1.Checked;
                     // A terminal is built only when none exists and it has just been enabled. One
@@ -253,6 +253,7 @@ namespace MultiBalance
                     if (!PageParamsIP_Leave(tbParams_Ip2)) return;
                     trow = dsBalance.Terminal.FindByid(2);
                     Globals.TermAddrs.Items[1].Ip = trow.Ip = tbParams_Ip2.Text;
+                    PageParamsPort_Leave(tbParams_Port2);
                     Globals.TermAddrs.Items[1].Port = trow.Port = Convert.ToUInt16(tbParams_Port2.Text);
                     Globals.TermAddrs.Items[1].Enabled = trow.Enabled = chbParamsTerminal2.Checked;
                     if (bgWorker.TermIsNull(1))
@@ -279,6 +280,7 @@ namespace MultiBalance
                     if (!PageParamsIP_Leave(tbParams_Ip3)) return;
                     trow = dsBalance.Terminal.FindByid(3);
                     Globals.TermAddrs.Items[2].Ip = trow.Ip = tbParams_Ip3.Text;
+                    PageParamsPort_Leave(tbParams_Port3);
                     Globals.TermAddrs.Items[2].Port = trow.Port = Convert.ToUInt16(tbParams_Port3.Text);
                     Globals.TermAddrs.Items[2].Enabled = trow.Enabled = chbParamsTerminal3.Checked;
                     if (bgWorker.TermIsNull(2))
@@ -305,6 +307,7 @@ namespace MultiBalance
                     if (!PageParamsIP_Leave(tbParams_Ip4)) return;
                     trow = dsBalance.Terminal.FindByid(4);
                     Globals.TermAddrs.Items[3].Ip = trow.Ip = tbParams_Ip4.Text;
+                    PageParamsPort_Leave(tbParams_Port4);
                     Globals.TermAddrs.Items[3].Port = trow.Port = Convert.ToUInt16(tbParams_Port4.Text);
                     Globals.TermAddrs.Items[3].Enabled = trow.Enabled = chbParamsTerminal4.Checked;
                     if (bgWorker.TermIsNull(3))
@@ -331,6 +334,7 @@ namespace MultiBalance
                     if (!PageParamsIP_Leave(tbParams_Ip5)) return;
                     trow = dsBalance.Terminal.FindByid(5);
                     Globals.TermAddrs.Items[4].Ip = trow.Ip = tbParams_Ip5.Text;
+                    PageParamsPort_Leave(tbParams_Port5);
                     Globals.TermAddrs.Items[4].Port = trow.Port = Convert.ToUInt16(tbParams_Port5.Text);
                     Globals.TermAddrs.Items[4].Enabled = trow.Enabled = chbParamsTerminal5.Checked;
                     if (bgWorker.TermIsNull(4))
@@ -471,7 +475,8 @@ namespace MultiBalance
             {
                 dt = dsBalance.Firm.GetChanges(DataRowState.Added | DataRowState.Deleted | DataRowState.Modified);
                 // The flag is cleared before the write. If the update fails, the error is shown
-                // but the flag stays false.
+                // and the edits stay pending, flag and page state set, as after a failed write of
+                // the other tables.
                 this.bRefFirmsChanged = false;
                 if (dt != null)
                 {
@@ -487,7 +492,9 @@ namespace MultiBalance
                     }
                     catch (Exception ex)
                     {
+                        this.bRefFirmsChanged = true;
                         MessageBox.Show(ex.Message);
+                        return;
                     }
                 }
             }
@@ -533,7 +540,9 @@ namespace MultiBalance
                 {
                     iCurr = dgvAccounts.CurrentRow == null ? -1 : dgvAccounts.CurrentRow.Index;
                     taAccounts.Fill(dsBalance.Accounts);
-                    if (iCurr != -1)
+                    // Rows added and not saved are gone after the reload, and with them the
+                    // position the cursor had there.
+                    if (iCurr != -1 && iCurr < dgvAccounts.RowCount)
                         dgvAccounts.CurrentCell = dgvAccounts[0, iCurr];
                     bRefAccountsChanged = false;
                 }
@@ -542,7 +551,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvCorrWeight1.CurrentRow == null ? -1 : dgvCorrWeight1.CurrentRow.Index;
                     taCorrWeight1.Fill(dsCorrWeight.CorrWeight1);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvCorrWeight1.RowCount)
                         dgvCorrWeight1.CurrentCell = dgvCorrWeight1[0, iCurr];
                     bRefCorrWeight1Changed = false;
                 }
@@ -551,7 +560,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvCorrWeight2.CurrentRow == null ? -1 : dgvCorrWeight2.CurrentRow.Index;
                     taCorrWeight2.Fill(dsCorrWeight.CorrWeight2);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvCorrWeight2.RowCount)
                         dgvCorrWeight2.CurrentCell = dgvCorrWeight2[0, iCurr];
                     bRefCorrWeight2Changed = false;
                 }
@@ -560,7 +569,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvCorrWeight3.CurrentRow == null ? -1 : dgvCorrWeight3.CurrentRow.Index;
                     taCorrWeight3.Fill(dsCorrWeight.CorrWeight3);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvCorrWeight3.RowCount)
                         dgvCorrWeight3.CurrentCell = dgvCorrWeight3[0, iCurr];
                     bRefCorrWeight3Changed = false;
                 }
@@ -569,7 +578,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvCorrWeight4.CurrentRow == null ? -1 : dgvCorrWeight4.CurrentRow.Index;
                     taCorrWeight4.Fill(dsCorrWeight.CorrWeight4);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvCorrWeight4.RowCount)
                         dgvCorrWeight4.CurrentCell = dgvCorrWeight4[0, iCurr];
                     bRefCorrWeight4Changed = false;
                 }
@@ -578,7 +587,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvCorrWeight5.CurrentRow == null ? -1 : dgvCorrWeight5.CurrentRow.Index;
                     taCorrWeight5.Fill(dsCorrWeight.CorrWeight5);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvCorrWeight5.RowCount)
                         dgvCorrWeight5.CurrentCell = dgvCorrWeight5[0, iCurr];
                     bRefCorrWeight5Changed = false;
                 }
@@ -587,7 +596,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvCulture.CurrentRow == null ? -1 : dgvCulture.CurrentRow.Index;
                     taCulture.Fill(dsBalance.Culture);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvCulture.RowCount)
                         dgvCulture.CurrentCell = dgvCulture[0, iCurr];
                     bRefCultureChanged = false;
                 }
@@ -596,7 +605,7 @@ namespace MultiBalance
                 {
                     iCurr = dgvFirms.CurrentRow == null ? -1 : dgvFirms.CurrentRow.Index;
                     taFirm.Fill(dsBalance.Firm);
-                    if (iCurr != -1)
+                    if (iCurr != -1 && iCurr < dgvFirms.RowCount)
                         dgvFirms.CurrentCell = dgvFirms[0, iCurr];
                     bRefFirmsChanged = false;
                 }
@@ -672,10 +681,11 @@ namespace MultiBalance
 
         private void PageParamsPort_Leave(TextBox tb)
         {
-            // Empty text becomes port 0, and values above 65535 are clamped, so 70000 becomes
-            // 65535. Text that is not a number makes Convert.ToInt32 throw.
-            if (tb.Text == "") tb.Text = "0";
-            else if (Convert.ToInt32(tb.Text) > 65535) tb.Text = "65535";
+            // Empty text, text that is not a number and negative numbers become port 0, and values
+            // above 65535 are clamped, so 70000 becomes 65535.
+            long port;
+            if (!long.TryParse(tb.Text, out port) || port < 0) tb.Text = "0";
+            else if (port > 65535) tb.Text = "65535";
         }
 
         private bool PageParamsIP_Leave(TextBox tb)
@@ -688,8 +698,9 @@ namespace MultiBalance
                 sArr = tb.Text.Split(ch);
                 if (sArr.Length != 4)
                     throw new Exception();
+                // Each of the four parts is a number in 0..255.
                 for (int i = 0; i < 4; i++)
-                    j = int.Parse(sArr[i]);
+                    j = byte.Parse(sArr[i]);
             }
             catch (Exception ex)
             {

@@ -62,8 +62,8 @@ namespace MultiBalance.Tests
     {
       // Terminal 2: the scale tests weigh on 5; the seed row is put back at the end.
       string[] seed = ((string)Sql("SELECT Ip || ' ' || Port || ' ' || Enabled FROM Terminal WHERE id = 2")).Split(' ');
-      string afterCancel = null, clamped = null;
-      object offDb = null, onDb = null;
+      string afterCancel = null, clamped = null, typed = null;
+      object offDb = null, onDb = null, typedDb = null;
       bool offFreed = false, offPanel = true, onCreated = false, onPanel = false;
       try
       {
@@ -89,6 +89,9 @@ namespace MultiBalance.Tests
           Click(f, "tsbParamsOk");
           onDb = Sql("SELECT Enabled FROM Terminal WHERE id = 2");
           (onCreated, onPanel) = (!bg.TermIsNull(1), Ui.Get<Panel>(f, "panBalance2").Enabled);
+          port.Text = "x1";   // and OK, with no Leave of the box
+          Click(f, "tsbParamsOk");
+          (typed, typedDb) = (port.Text, Sql("SELECT Port FROM Terminal WHERE id = 2"));
         });
         Assert.Equal(new[] { "IP-адрес некорректный", "Отменить изменения?", "Закрыть приложение?" }, messages);
       }
@@ -96,6 +99,7 @@ namespace MultiBalance.Tests
       Assert.Equal(("65535", "127.0.0.1:" + seed[1]), (clamped, afterCancel));
       Assert.Equal((false, true, false), (offDb, offFreed, offPanel));
       Assert.Equal((true, true, true), (onDb, onCreated, onPanel));
+      Assert.Equal(("0", (object)0), (typed, typedDb));
     }
 
     [Fact]
@@ -186,6 +190,10 @@ namespace MultiBalance.Tests
           TypeTab(acc, "Смена А");
           Click(f, "tsbParamsOk");
           accountsShown = acc.Rows.Count;
+          ClickCell(acc, 0, acc.NewRowIndex);   // another one, left on the new row below it and cancelled
+          TypeTab(acc, login + "c");
+          ClickCell(acc, 0, acc.NewRowIndex);
+          Click(f, "tsbParamsCancel");
 
           correctionsBefore = Sql("SELECT count(*) FROM CorrWeight WHERE idBalance = 1");
           tabs.SelectedIndex = 1;
@@ -202,8 +210,9 @@ namespace MultiBalance.Tests
           Click(f, "tsbParamsOk");
           correctionsShown = g.Rows.Count;
         });
-        Assert.Equal(new[] { "Закрыть приложение?" }, messages);
+        Assert.Equal(new[] { "Отменить изменения?", "Закрыть приложение?" }, messages);
         Assert.Equal(1L, Sql("SELECT count(*) FROM Accounts WHERE login = @p0 AND description = 'Смена А' AND idRole = 0", login));
+        Assert.Equal(0L, Sql("SELECT count(*) FROM Accounts WHERE login = @p0", login + "c"));
         Assert.Equal((long)Sql("SELECT count(*) FROM Accounts") + 1, accountsShown);
         Assert.Equal(0L, correctionsBefore);
         Assert.Equal(12, Sql("SELECT weight FROM CorrWeight WHERE idBalance = 1 AND idCulture = @p0", culture));
