@@ -213,11 +213,12 @@ namespace MultiBalance
 					new Microsoft.Reporting.WinForms.ReportParameter[1];
 				parameters[0] = new Microsoft.Reporting.WinForms.ReportParameter("ReportCaption", sReportCaption);
 				this.reportViewer1.LocalReport.SetParameters(parameters);
-				// This applies portrait settings to reportViewer3, even though this report is
-				// shown in reportViewer1. This method does not set ReportOk or ReportProdOk.
-				ReportProdInitialization();
+				// The landscape settings of reportViewer1, where this report is shown; ReportOk,
+				// set after RefreshReport, enables the PDF button for reportViewer1.
+				ReportInitialization();
 				this.reportViewer1.RefreshReport();
 				this.reportViewer1.Visible = true;
+				this.ReportOk = true;
 				this.pageMainReports.Cursor = Cursors.Default;
 			}
 		}
@@ -425,6 +426,9 @@ namespace MultiBalance
 			{
 				// Получение экземпляра Microsoft.Reporting.WinForms.ReportViewer для периодического формирования отчетов.
 				rvCycle = getRvCycle();
+				// The cycle fills a data set of its own: the form's one holds the OZT report that
+				// the UI thread fills and shows.
+				DSBalanceRep dsBalanceRepCycle = new DSBalanceRep();
 				// Задание начального шаблона.
 				DateTime dtStart = DateTime.Now;
 				int dtStartHour = (int)dtStart.Hour;
@@ -456,11 +460,10 @@ namespace MultiBalance
 				{
 					using (StreamReader sr = File.OpenText(sReportWeightsPathFile))
 					{
-						sFilePathName = sr.ReadToEnd();
+						sFilePathName = sr.ReadToEnd().Trim();
 					}
-					// The path is read from the file as-is, with no trimming. A trailing newline
-					// in the file makes Directory.Exists fail. The names are then formed by plain
-					// concatenation, and no separator is added.
+					// The path is read from the file without the line break that ends it. The
+					// names are formed by concatenation, with a separator after an existing folder.
 					if (System.IO.Directory.Exists(sFilePathName)) sFilePathName += "\\";
 				}
 
@@ -481,14 +484,14 @@ namespace MultiBalance
 					string sFile = sFilePathName + sReportCaption.Replace(':', '-');
 
 					// Заполнение датасета с номером весов и временными интервалами для отчета.
-					this.taWeighingRegistryAdv2.Fill(this.dsBalanceRep.WeighingRegistryAdv2,
+					this.taWeighingRegistryAdv2.Fill(dsBalanceRepCycle.WeighingRegistryAdv2,
 						dtStart, dtEnd, i);
 
 					int iNpp = 0;
 					DateTime tEnd = new DateTime(1970, 1, 1);
 
 					// Вычисление порядкового номера в отчете для датасета.
-					foreach (DSBalanceRep.WeighingRegistryAdv2Row wRReg in dsBalanceRep.WeighingRegistryAdv2.Rows)
+					foreach (DSBalanceRep.WeighingRegistryAdv2Row wRReg in dsBalanceRepCycle.WeighingRegistryAdv2.Rows)
 					{
 						wRReg.FullName = wRReg.shipCategory + "\r\n" +
 							wRReg.shipDocNo + " от " + wRReg.shipDocDate.ToShortDateString() + "\r\n" +
@@ -509,7 +512,7 @@ namespace MultiBalance
 					rdsWeighingRegistryAdvCycle =
 						new Microsoft.Reporting.WinForms.ReportDataSource();
 					rdsWeighingRegistryAdvCycle.Name = "DataSet1";
-					rdsWeighingRegistryAdvCycle.Value = this.dsBalanceRep.WeighingRegistryAdv2;
+					rdsWeighingRegistryAdvCycle.Value = dsBalanceRepCycle.WeighingRegistryAdv2;
 					rvCycle.LocalReport.ReportEmbeddedResource = "MultiBalance.RepRegistryAdv2.rdlc";
 					rvCycle.LocalReport.DataSources.Clear();
 					rvCycle.LocalReport.DataSources.Add(rdsWeighingRegistryAdvCycle);
@@ -529,8 +532,8 @@ namespace MultiBalance
 					bytesCycle = rvCycle.LocalReport.Render("PDF", sDeviceInfo,
 						out mimeType, out encoding, out extension, out streamids, out warnings);
 					// Only the file write is guarded here. An exception from Fill or Render
-					// escapes to the outer catch, and that stops the exports for the remaining
-					// scales.
+					// escapes to the outer catch, where it is logged, and that stops the exports
+					// for the remaining scales.
 					try
 					{
 						using (fsCycle = new System.IO.FileStream(sFile + ".pdf", System.IO.FileMode.Create))
@@ -553,9 +556,8 @@ namespace MultiBalance
 			}
 			catch (Exception ex)
 			{
-				// Every exception from the background cycle is swallowed here, so nothing reaches
-				// the UI thread or the log.
-				ex.GetType();
+				// An exception that ends the background cycle is logged, with no scale number (0).
+				WriteCyclicLog(0, ex.Message);
 			}
 	}
 		/// <summary>

@@ -57,7 +57,8 @@ namespace MultiBalance.Tests
     public void RegistriesByCategoryAndByScaleShowTheWeighingsAndTheShownOneIsSavedAsPdf()
     {
       DateTime day = new DateTime(2046, 1, 1).AddDays(new Random().Next(3000));
-      string docNo = Seed(day.AddHours(10), 3), pdf = Path.Combine(Path.GetTempPath(), docNo + ".pdf");
+      string docNo = Seed(day.AddHours(10), 3), pdf = Path.Combine(Path.GetTempPath(), docNo + ".pdf"), pdfCategory = Path.Combine(Path.GetTempPath(), docNo + "-1.pdf");
+      string categoryCaption = null;
       bool byCategory = false, byScale = false, pdfEnabled = false;
       try
       {
@@ -72,6 +73,10 @@ namespace MultiBalance.Tests
           });
           Ui.Get<ToolStripButton>(f, "tsbMakeReport").PerformClick();
           byCategory = rep.WeighingRegistry2.Rows.Cast<System.Data.DataRow>().Any(r => ((string)r["FullName"]).StartsWith(docNo + " от ")) && Ui.Get<Control>(f, "reportViewer1").Visible;
+          Assert.True(Ui.Get<ToolStripButton>(f, "tsbMakePDF").Enabled, "Save as PDF after the registry by category");
+          categoryCaption = Ui.Get<string>(f, "sRepCaption");
+          SaveAs(pdfCategory);
+          Ui.Get<ToolStripButton>(f, "tsbMakePDF").PerformClick();
 
           Ui.Answer<FrmOZTReportSelect>(d =>
           {
@@ -86,11 +91,14 @@ namespace MultiBalance.Tests
           Ui.Get<ToolStripButton>(f, "tsbMakePDF").PerformClick();
         });
         Assert.True(byCategory && byScale && pdfEnabled);
+        string categoryText = PdfText(pdfCategory);
+        Assert.StartsWith(categoryCaption, categoryText);
+        Assert.Contains(docNo + " от ", categoryText);
         string text = PdfText(pdf);
         Assert.StartsWith($"Реестр отвесов c {day:dd.MM.yyyy} 00:00 по {day:dd.MM.yyyy} 23:59. Весы №3", text);
         Assert.Contains(docNo + " от ", text);
       }
-      finally { File.Delete(pdf); Drop(docNo); }
+      finally { File.Delete(pdf); File.Delete(pdfCategory); Drop(docNo); }
     }
 
     [Fact]
@@ -100,16 +108,27 @@ namespace MultiBalance.Tests
       DateTime now = DateTime.Now.AddMinutes(-5), start = now.Date.AddHours(now.Hour < 8 ? -4 : now.Hour < 20 ? 8 : 20);
       string docNo = Seed(start.AddMinutes(1), 4), dir = Path.Combine(Path.GetTempPath(), "i9d-" + docNo);
       Directory.CreateDirectory(dir);
-      File.WriteAllText("ReportWeightsPath.txt", dir);
+      File.WriteAllText("ReportWeightsPath.txt", dir + Environment.NewLine);
+      bool shownKept = false;
       try
       {
         ParamsTests.Run(f =>
         {
           ParamsTests.SignIn(f, "btnRep");
+          // the registry of scale 4 shown on the form while the export runs
+          var rep = Ui.Get<DSBalanceRep>(f, "dsBalanceRep");
+          Ui.Answer<FrmOZTReportSelect>(d =>
+          {
+            Period(d.dtpDateBegin, d.dtpTimeBegin, d.dtpDateEnd, d.dtpTimeEnd, start.Date);
+            d.cbBalance.SelectedIndex = 3;
+          });
+          Ui.Get<ToolStripButton>(f, "tsbMakeRepProductivity").PerformClick();
           Ui.Get<ToolStripButton>(f, "toolStripButton1").PerformClick();
           var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(f, "bgWorkerCycle");
           for (int i = 0; i < 300 && worker.IsBusy; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(100); }
+          shownKept = rep.WeighingRegistryAdv2.Rows.Cast<System.Data.DataRow>().Any(r => ((string)r["FullName"]).Contains(docNo + " от "));
         });
+        Assert.True(shownKept, "the registry shown on the form is kept");
         string name = $"Реестр отвесов c {start:dd.MM.yyyy HH-mm} по {start.AddHours(12):dd.MM.yyyy HH-mm}. Весы №";
         Assert.Equal(Enumerable.Range(1, 5).Select(i => name + i + ".pdf"), Directory.GetFiles(dir).Select(Path.GetFileName).OrderBy(n => n));
         Assert.Contains(docNo + " от ", PdfText(Path.Combine(dir, name + "4.pdf")));
