@@ -752,7 +752,7 @@ namespace MultiBalance
             this.cbRange.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbRange.Font = new Font("Tahoma", 12F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
             this.cbRange.FormattingEnabled = true;
-            this.cbRange.Items.AddRange(new object[] { "Период" });
+            this.cbRange.Items.AddRange(new object[] { "Период", "Отгрузка", "Задание" });
             this.cbRange.Location = new System.Drawing.Point(24, 28);
             this.cbRange.Name = "cbRange";
             this.cbRange.Size = new System.Drawing.Size(137, 27);
@@ -1989,10 +1989,10 @@ namespace MultiBalance
             int shipmentId = (int) this.dgvShipment.SelectedRows[0].Cells[1].Value;
             this.fillAssignment(true, shipmentId);
             this.tabControlDoc.SelectedIndex = 1;
-            // The shipment type is 1-based. Subtracting 1 gives the index of its category name in
-            // cbDocShipmentType, which the next line relies on.
-            this.AssignmentVariantDgv = Convert.ToInt32(this.dgvShipment.SelectedRows[0].Cells[3].Value) - 1;
-            this.lblAssignmentShipment.Text = this.cbDocShipmentType.Items[this.AssignmentVariantDgv].ToString();
+            // The shipment type is 1-based, as the header codes are. Subtracting 1 gives the index of
+            // its category name in cbDocShipmentType.
+            this.AssignmentVariantDgv = Convert.ToInt32(this.dgvShipment.SelectedRows[0].Cells[3].Value);
+            this.lblAssignmentShipment.Text = this.cbDocShipmentType.Items[this.AssignmentVariantDgv - 1].ToString();
             // The header grid is rebound to a filtered view holding only the chosen shipment. This
             // stops it from listing every row of bsShipment.
             DataView view = new DataView(this.dsBalance.Shipment);

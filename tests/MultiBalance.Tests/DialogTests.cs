@@ -134,8 +134,6 @@ namespace MultiBalance.Tests
       {
         var f = new FrmAssignmentSelectRep();
         var range = Get<ComboBox>(f, "cbRange");
-        // The first commit's designer lists only "Период"; the code also takes ranges 1 (shipment) and 2 (assignment).
-        range.Items.AddRange(new object[] { "Отгрузка", "Задание" });
         var r = Show(f, () =>
         {
           Get<DateTimePicker>(f, "dtpShipmentBegin").Value = day;
