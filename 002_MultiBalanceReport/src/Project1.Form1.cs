@@ -99,6 +99,7 @@ namespace MultiBalanceReport
 
                 WeightsToPdf();
                 AlarmsToPdf();
+                registryKey.Close();
             }
 
         }
@@ -107,6 +108,7 @@ namespace MultiBalanceReport
         {
             try
             {
+                if (rvCycle != null) rvCycle.Dispose();
                 rvCycle = getRvCycle();
 
                 if ((registryKey.GetValue("Archive") == null))
@@ -181,6 +183,7 @@ namespace MultiBalanceReport
                     }
                     catch (Exception)
                     {
+                        rvCycle.Dispose();
                         rvCycle = getRvCycle();
                     }
                 }
@@ -189,6 +192,7 @@ namespace MultiBalanceReport
             catch (Exception Ex)
             {
                 string ss = ("Исключение " + Ex.GetType());
+                if (rvCycle != null) rvCycle.Dispose();
                 rvCycle = getRvCycle();
             }
         }
@@ -197,6 +201,7 @@ namespace MultiBalanceReport
         {
             try
             {
+                if (rvCycle != null) rvCycle.Dispose();
                 rvCycle = getRvCycle();
 
                 if ((registryKey.GetValue("Alarms") == null))
@@ -255,6 +260,7 @@ namespace MultiBalanceReport
                     }
                     catch (Exception)
                     {
+                        rvCycle.Dispose();
                         rvCycle = getRvCycle();
                     }
                 }
@@ -263,6 +269,7 @@ namespace MultiBalanceReport
             catch (Exception Ex)
             {
                 string ss = ("Исключение " + Ex.GetType());
+                if (rvCycle != null) rvCycle.Dispose();
                 rvCycle = getRvCycle();
             }
         }
