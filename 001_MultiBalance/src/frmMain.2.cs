@@ -546,8 +546,9 @@ namespace MultiBalance
 					{
 						eIn.GetType();
 						WriteCyclicLog(i, eIn.Message);
-						// After a failed write, a fresh viewer replaces the current one for the
-						// remaining scales. The viewer that was replaced is not disposed here.
+						// After a failed write, a fresh viewer replaces the current one, disposed
+						// here, for the remaining scales.
+						rvCycle.Dispose();
 						rvCycle = getRvCycle();
 					}
 					i++;
@@ -571,9 +572,9 @@ namespace MultiBalance
 			// The scale number comes right after the timestamp. For example: "01.02.2024
 			// 20:00:00.1234 3 <message>".
 			StringBuilder sbMess = new StringBuilder(DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss.ffff ")).Append(iBal).Append(" ").Append(sMess);
-			// File.CreateText overwrites mb.log on every call, so only the most recent failure is
-			// kept.
-			using (StreamWriter sw = File.CreateText(sFile))
+			// Each message is added at the end of mb.log (created when missing), so earlier
+			// failures are kept.
+			using (StreamWriter sw = File.AppendText(sFile))
 			{
 				sw.WriteLine(sbMess.ToString());
 			}

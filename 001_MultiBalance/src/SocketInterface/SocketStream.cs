@@ -109,16 +109,22 @@ namespace MultiBalance.SocketInterface
         }
 
         int iBytes = client.EndReceive(ar);
-        // A zero-byte read means the peer closed, and the state stays Waiting.
+        // A zero-byte read means the peer closed with no reply: that is a failed request.
         if (iBytes > 0)
         {
           RespBuffer = new byte[iBytes];
           Array.Copy(buffer, RespBuffer, iBytes);
           ReadyState = ESocketState.Received;
         }
+        else
+        {
+          ReadyState = ESocketState.ConnErr;
+          Close();
+        }
       }
       catch (SocketException)
       {
+        ReadyState = ESocketState.ConnErr;
         Close();
       }
     }
