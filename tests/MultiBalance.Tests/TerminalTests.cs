@@ -252,26 +252,15 @@ namespace MultiBalance.Tests
         }
         catch (Exception) { }   // the listener stopped
       }) { IsBackground = true }.Start();
-      string shown = null;
+      var shown = new List<string>();
       OnScale(0, ((IPEndPoint)l.LocalEndpoint).Port, (bg, s) =>
       {
-        var boxes = new System.Windows.Forms.Timer { Interval = 50 };
-        boxes.Tick += (o, e) =>
-        {
-          foreach (Form box in Application.OpenForms)
-            if (box.GetType().Name == "MessageBoxForm" && box.Visible)
-            {
-              shown = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-              box.Controls.OfType<Button>().First().PerformClick();
-              return;
-            }
-        };
-        boxes.Start();
-        Until(() => shown != null && asked > 5 && s.Led1.BackColor == Color.LimeGreen);
+        var boxes = Ui.AnswerMessageBoxes(text => null, shown);
+        Until(() => shown.Count > 0 && asked > 5 && s.Led1.BackColor == Color.LimeGreen);
         boxes.Dispose();
       });
       l.Stop();
-      Assert.StartsWith("Ошибка опроса терминалов:", shown);
+      Assert.StartsWith("Ошибка опроса терминалов:", shown[0]);
     }
 
     [Fact]

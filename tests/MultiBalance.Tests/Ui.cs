@@ -65,6 +65,30 @@ namespace MultiBalance.Tests
       finally { settings["BalanceConnectionString"] = balance; settings["MasterConnectionString"] = master; }
     }
 
+    // A user on this thread answers each message box that comes up (under Mono a MessageBox is a form of its own) with
+    // the button `answer(text)` names, else its only button; the messages are added to `messages`. Dispose to stop.
+    public static System.Windows.Forms.Timer AnswerMessageBoxes(Func<string, string> answer, List<string> messages)
+    {
+      var boxes = new System.Windows.Forms.Timer { Interval = 100 };
+      boxes.Tick += (s, e) =>
+      {
+        foreach (Form box in Application.OpenForms)
+          if (box.GetType().Name == "MessageBoxForm" && box.Visible)
+          {
+            string text = Get<string>(box, "msgbox_text");
+            foreach (Control c in box.Controls)
+              if (c is Button b && (b.Text == answer(text) || box.Controls.Count == 1))
+              {
+                messages.Add(text);
+                b.PerformClick();
+                return;
+              }
+          }
+      };
+      boxes.Start();
+      return boxes;
+    }
+
     // Runs `body` on an STA thread as Program.Main runs. A user answers each message box that comes up (under Mono a
     // MessageBox is a form of its own) with the button `answer(text)` names, else its only button; the messages are
     // returned in order.
@@ -81,23 +105,7 @@ namespace MultiBalance.Tests
           // reports to frmMain's thread and a closed one's last reports to none.
           WindowsFormsSynchronizationContext.AutoInstall = false;
           SynchronizationContext.SetSynchronizationContext(new Poster());
-          var boxes = new System.Windows.Forms.Timer { Interval = 100 };
-          boxes.Tick += (s, e) =>
-          {
-            foreach (Form box in Application.OpenForms)
-              if (box.GetType().Name == "MessageBoxForm" && box.Visible)
-              {
-                string text = Get<string>(box, "msgbox_text");
-                foreach (Control c in box.Controls)
-                  if (c is Button b && (b.Text == answer(text) || box.Controls.Count == 1))
-                  {
-                    messages.Add(text);
-                    b.PerformClick();
-                    return;
-                  }
-              }
-          };
-          boxes.Start();
+          var boxes = AnswerMessageBoxes(answer, messages);
           body();
           boxes.Dispose();
         }
