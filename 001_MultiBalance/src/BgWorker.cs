@@ -236,110 +236,110 @@ namespace MultiBalance
         /// </summary>
         public void Balance1_Start()
         {
-            terminal[0].WeighingState = Terminal.EWaighingState.Actived;
+            terminal[0].WeighingState = Terminal.EWeighingState.Actived;
         }
 
         public void Balance1_Pause()
         {
-            terminal[0].WeighingState = Terminal.EWaighingState.Paused;
+            terminal[0].WeighingState = Terminal.EWeighingState.Paused;
         }
 
         public void Balance1_Stop()
         {
-            terminal[0].WeighingState = Terminal.EWaighingState.Aborted;
+            terminal[0].WeighingState = Terminal.EWeighingState.Aborted;
         }
 
         public void Balance1_Unload()
         {
-            terminal[0].WeighingState = Terminal.EWaighingState.Unload;
+            terminal[0].WeighingState = Terminal.EWeighingState.Unload;
         }
 
         // ball 2
 
         public void Balance2_Start()
         {
-            terminal[1].WeighingState = Terminal.EWaighingState.Actived;
+            terminal[1].WeighingState = Terminal.EWeighingState.Actived;
         }
 
         public void Balance2_Pause()
         {
-            terminal[1].WeighingState = Terminal.EWaighingState.Paused;
+            terminal[1].WeighingState = Terminal.EWeighingState.Paused;
         }
 
         public void Balance2_Stop()
         {
-            terminal[1].WeighingState = Terminal.EWaighingState.Aborted;
+            terminal[1].WeighingState = Terminal.EWeighingState.Aborted;
         }
 
         public void Balance2_Unload()
         {
-            terminal[1].WeighingState = Terminal.EWaighingState.Unload;
+            terminal[1].WeighingState = Terminal.EWeighingState.Unload;
         }
 
         // ball 3
 
         public void Balance3_Start()
         {
-            terminal[2].WeighingState = Terminal.EWaighingState.Actived;
+            terminal[2].WeighingState = Terminal.EWeighingState.Actived;
         }
 
         public void Balance3_Pause()
         {
-            terminal[2].WeighingState = Terminal.EWaighingState.Paused;
+            terminal[2].WeighingState = Terminal.EWeighingState.Paused;
         }
 
         public void Balance3_Stop()
         {
-            terminal[2].WeighingState = Terminal.EWaighingState.Aborted;
+            terminal[2].WeighingState = Terminal.EWeighingState.Aborted;
         }
 
         public void Balance3_Unload()
         {
-            terminal[2].WeighingState = Terminal.EWaighingState.Unload;
+            terminal[2].WeighingState = Terminal.EWeighingState.Unload;
         }
 
         // ball 4
 
         public void Balance4_Start()
         {
-            terminal[3].WeighingState = Terminal.EWaighingState.Actived;
+            terminal[3].WeighingState = Terminal.EWeighingState.Actived;
         }
 
         public void Balance4_Pause()
         {
-            terminal[3].WeighingState = Terminal.EWaighingState.Paused;
+            terminal[3].WeighingState = Terminal.EWeighingState.Paused;
         }
 
         public void Balance4_Stop()
         {
-            terminal[3].WeighingState = Terminal.EWaighingState.Aborted;
+            terminal[3].WeighingState = Terminal.EWeighingState.Aborted;
         }
 
         public void Balance4_Unload()
         {
-            terminal[3].WeighingState = Terminal.EWaighingState.Unload;
+            terminal[3].WeighingState = Terminal.EWeighingState.Unload;
         }
 
         // ball 5
 
         public void Balance5_Start()
         {
-            terminal[4].WeighingState = Terminal.EWaighingState.Actived;
+            terminal[4].WeighingState = Terminal.EWeighingState.Actived;
         }
 
         public void Balance5_Pause()
         {
-            terminal[4].WeighingState = Terminal.EWaighingState.Paused;
+            terminal[4].WeighingState = Terminal.EWeighingState.Paused;
         }
 
         public void Balance5_Stop()
         {
-            terminal[4].WeighingState = Terminal.EWaighingState.Aborted;
+            terminal[4].WeighingState = Terminal.EWeighingState.Aborted;
         }
 
         public void Balance5_Unload()
         {
-            terminal[4].WeighingState = Terminal.EWaighingState.Unload;
+            terminal[4].WeighingState = Terminal.EWeighingState.Unload;
         }
 
         /// <summary>
@@ -456,7 +456,7 @@ namespace MultiBalance
 
         public void WeighDoneOk(int idBalance)
         {
-            terminal[idBalance].WeightDoneSub();
+            terminal[idBalance].WeighDoneOk();
         }
 
         // break assign

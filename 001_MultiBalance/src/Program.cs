@@ -10,9 +10,9 @@ namespace MultiBalance
     [STAThread]
     private static void Main()
     {
-      // Holding the named mutex lets a second launch detect the running copy through result.
-      var mutex = new Mutex(true, "MultiBalance", out var result);
-      if (result)
+      // Holding the named mutex lets a second launch detect the running copy through createdNew.
+      var mutex = new Mutex(true, "MultiBalance", out var createdNew);
+      if (createdNew)
       {
         Application.EnableVisualStyles();
         Application.SetCompatibleTextRenderingDefault(false);

@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using MultiBalance.Properties;
 using MultiBalance.Globals;
-using System.Windows.Forms;
 
 
 namespace MultiBalance.DataAccess

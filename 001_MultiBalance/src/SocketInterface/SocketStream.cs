@@ -42,8 +42,7 @@ namespace MultiBalance.SocketInterface
     public SocketStream(string ip, int port, byte[] instr)
     {
       ReadyState = ESocketState.Idle;
-      IPAddress address = IPAddress.Parse(ip);
-      remoteEP = new IPEndPoint(address, port);
+      remoteEP = new IPEndPoint(IPAddress.Parse(ip), port);
       lstInstr.Add(instr);
     }
 
@@ -53,8 +52,7 @@ namespace MultiBalance.SocketInterface
     public SocketStream(string ip, int port, byte[] instr, int id)
     {
       ReadyState = ESocketState.Idle;
-      IPAddress address = IPAddress.Parse(ip);
-      remoteEP = new IPEndPoint(address, port);
+      remoteEP = new IPEndPoint(IPAddress.Parse(ip), port);
       lstInstr.Add(instr);
       this.instr = instr;
       this.id = id;
@@ -65,10 +63,10 @@ namespace MultiBalance.SocketInterface
       ReadyState = ESocketState.Waiting;
       client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
       // instr is passed only as the async state; the callback sends from lstInstr.
-      client.BeginConnect(remoteEP, new AsyncCallback(сonnectCallback), instr);
+      client.BeginConnect(remoteEP, new AsyncCallback(connectCallback), instr);
     }
 
-    private void сonnectCallback(IAsyncResult ar)
+    private void connectCallback(IAsyncResult ar)
     {
       try
       {

@@ -31,7 +31,7 @@ namespace MultiBalance.TerminalInterface
     /// </summary>
     public class Terminal
     {
-        public enum EWaighingState { Actived, Paused, Aborted, Unload }
+        public enum EWeighingState { Actived, Paused, Aborted, Unload }
 
         private enum EAssignmentState { None, Ready, InWork, Done }
 
@@ -53,7 +53,7 @@ namespace MultiBalance.TerminalInterface
         private int sockCycles;
         private bool? linkOk;
         private Queue<string> commands = new Queue<string>();
-        private EWaighingState? reqState;
+        private EWeighingState? reqState;
         private string message = string.Empty;
         private bool alarmsChanged;
         private bool? paramsEnabled;
@@ -126,7 +126,7 @@ namespace MultiBalance.TerminalInterface
             set { lock (sync) hasWeight = value; }
         }
 
-        public EWaighingState WeighingState
+        public EWeighingState WeighingState
         {
             set { lock (sync) reqState = value; }
         }
@@ -185,11 +185,11 @@ namespace MultiBalance.TerminalInterface
             SetLink(false);
         }
 
-        private void Act(EWaighingState state)
+        private void Act(EWeighingState state)
         {
             switch (state)
             {
-                case EWaighingState.Actived:
+                case EWeighingState.Actived:
                     if (assState == EAssignmentState.Ready)
                     {
                         commands.Enqueue("A " + weightA + " " + doseA + " " + corrWeight + " " + idVariant);
@@ -197,13 +197,13 @@ namespace MultiBalance.TerminalInterface
                     }
                     if (assState == EAssignmentState.InWork) commands.Enqueue("S");
                     break;
-                case EWaighingState.Paused:
+                case EWeighingState.Paused:
                     if (assState == EAssignmentState.InWork) commands.Enqueue("P");
                     break;
-                case EWaighingState.Aborted:
+                case EWeighingState.Aborted:
                     if (assState == EAssignmentState.InWork) commands.Enqueue("T");
                     break;
-                case EWaighingState.Unload:
+                case EWeighingState.Unload:
                     commands.Enqueue("U");
                     break;
             }
@@ -443,7 +443,7 @@ namespace MultiBalance.TerminalInterface
         /// <summary>
         /// The operator saw that the assignment is done: the scale is free for the next one.
         /// </summary>
-        public void WeightDoneSub()
+        public void WeighDoneOk()
         {
             lock (sync)
             {
