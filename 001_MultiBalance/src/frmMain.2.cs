@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.IO;
@@ -177,8 +176,8 @@ namespace MultiBalance
 				{
 					wRReg.FullName = wRReg.shipDocNo + " от " + wRReg.shipDocDate.ToShortDateString() + "\r\n" +
 						"№: " + wRReg.assignNo + ", Док.№: " + wRReg.assignDocNo + "\r\n" +
-						"Вес: " + lblDocAssignmentEdit_weightUpBound_Changed(wRReg.assignWeight) +
-						" , Доза: " + lblDocAssignmentEdit_weightUpBound_Changed(wRReg.assignDose) + ",\r\n" +
+						"Вес: " + FormatWeight(wRReg.assignWeight) +
+						" , Доза: " + FormatWeight(wRReg.assignDose) + ",\r\n" +
 						wRReg.assignFrom + ", " + wRReg.assignTo;
 					DateTime tCurEnd = wRReg.assignTimeEnd;
 					if (tEnd != tCurEnd)
@@ -256,8 +255,8 @@ namespace MultiBalance
 					wRReg.FullName = wRReg.shipCategory + "\r\n" +
 						wRReg.shipDocNo + " от " + wRReg.shipDocDate.ToShortDateString() + "\r\n" +
 						"№: " + wRReg.assignNo + ", Док.№: " + wRReg.assignDocNo + "\r\n" +
-						"Вес: " + lblDocAssignmentEdit_weightUpBound_Changed(wRReg.assignWeight) +
-						" , Доза: " + lblDocAssignmentEdit_weightUpBound_Changed(wRReg.assignDose) + ",\r\n" +
+						"Вес: " + FormatWeight(wRReg.assignWeight) +
+						" , Доза: " + FormatWeight(wRReg.assignDose) + ",\r\n" +
 						wRReg.assignFrom + ", " + wRReg.assignTo;
 					DateTime tCurEnd = wRReg.assignTimeEnd;
 					if (tEnd != tCurEnd)
@@ -350,8 +349,7 @@ namespace MultiBalance
 		{
 			// The viewer is chosen from ReportOk. When ReportOk is false, reportViewer3 is
 			// rendered, even if no report was built in it.
-			Microsoft.Reporting.WinForms.ReportViewer rv = this.ReportOk ? this.reportViewer1 : this.reportViewer3;
-			MainFormPageReportsMakePdf(rv);
+			MainFormPageReportsMakePdf(this.ReportOk ? this.reportViewer1 : this.reportViewer3);
 		}
 		/// <summary>
 		/// Сохраняет сформированный отчет на странице "Отчеты" основного окна приложения
@@ -390,7 +388,7 @@ namespace MultiBalance
 		private void MainFormPageReportsMakePeriodicRep()
 		{
 			bgWorkerCycle = new BackgroundWorker();
-			bgWorkerCycle.DoWork += new DoWorkEventHandler(bgWorker_DoWork);
+			bgWorkerCycle.DoWork += new DoWorkEventHandler(bgWorkerCycle_DoWork);
 			bgWorkerCycle.RunWorkerAsync();
 		}
 		/// <summary>
@@ -420,7 +418,7 @@ namespace MultiBalance
 		/// </summary>
 		/// <param name="sender">Генератор события.</param>
 		/// <param name="e">Аргументы события.</param>
-		private void bgWorker_DoWork(object sender, DoWorkEventArgs e)
+		private void bgWorkerCycle_DoWork(object sender, DoWorkEventArgs e)
 		{
 			try
 			{
@@ -431,8 +429,8 @@ namespace MultiBalance
 				DSBalanceRep dsBalanceRepCycle = new DSBalanceRep();
 				// Задание начального шаблона.
 				DateTime dtStart = DateTime.Now;
-				int dtStartHour = (int)dtStart.Hour;
-				int dtStartMinute = (int)dtStart.Minute;
+				int dtStartHour = dtStart.Hour;
+				int dtStartMinute = dtStart.Minute;
 				// Shift boundaries are 08:05 and 20:05 rather than 08:00 and 20:00. At 07:59 the
 				// start becomes 20:00 of the previous day, and at 08:05 it becomes 08:00 of today.
 				if (dtStartHour * 60 + dtStartMinute < 8 * 60 + 5)
@@ -496,8 +494,8 @@ namespace MultiBalance
 						wRReg.FullName = wRReg.shipCategory + "\r\n" +
 							wRReg.shipDocNo + " от " + wRReg.shipDocDate.ToShortDateString() + "\r\n" +
 							"№: " + wRReg.assignNo + ", Док.№: " + wRReg.assignDocNo + "\r\n" +
-							"Вес: " + lblDocAssignmentEdit_weightUpBound_Changed(wRReg.assignWeight) +
-							" , Доза: " + lblDocAssignmentEdit_weightUpBound_Changed(wRReg.assignDose) + ",\r\n" +
+							"Вес: " + FormatWeight(wRReg.assignWeight) +
+							" , Доза: " + FormatWeight(wRReg.assignDose) + ",\r\n" +
 							wRReg.assignFrom + ", " + wRReg.assignTo;
 						DateTime tCurEnd = wRReg.assignTimeEnd;
 						if (tEnd != tCurEnd)

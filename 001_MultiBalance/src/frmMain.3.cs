@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using MultiBalance.dsBalanceTableAdapters;
 using MultiBalance.Globals;
 
 namespace MultiBalance
@@ -61,7 +60,7 @@ namespace MultiBalance
             tabControlMain.SelectedIndex = 0;
             ShipmentsBegin = DateTime.Now;
             ShipmentsEnd = DateTime.Now;
-            cbDocShipmentType.SelectedIndex = 0;
+            cbDocShipmentType.SelectedIndex = (int)ShipmentsAllIndex.IndexAll;
 
             // 2.1.1: form - event handlers
 
@@ -253,7 +252,7 @@ namespace MultiBalance
                     dgvAssignmentShipment.ClearSelection();
                     if (dgvAssignment.Rows.Count > 0) // Позиция таблицы в dgv текущая
                     {
-                        int idA = (int)dgvAssignment.SelectedRows[0].Cells[1].Value;
+                        int idA = (int)dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value;
                         dgvFocusAssignment(true, idA, id);
                         fillStatusStrip((int)ETabControlDocTags.DocAssignmentTag);
                         if (tabControlDoc.SelectedIndex > (int)ETabControlDocTags.DocAssignmentTag) // Позиция таблицы в dgv текущая
@@ -346,16 +345,16 @@ namespace MultiBalance
             {
                 case Keys.Return: dgvKeepRow(dgvAssignment); if (CanToWeighing) docNavigation((int)ETabControlDocTags.DocWeighingTag); suppressKeyPress = true; break;
                 case Keys.Back: docNavigation((int)ETabControlDocTags.DocShipmentTag); suppressKeyPress = true; break;
-                case Keys.Insert: AddAssighnment(); suppressKeyPress = true; break;
-                case Keys.Delete: if (CanToWeighing) DeleteAssighnment(); suppressKeyPress = true; break;
-                case Keys.F2: if (CanToWeighing) EditAssighnment(); suppressKeyPress = true; break;
+                case Keys.Insert: AddAssignment(); suppressKeyPress = true; break;
+                case Keys.Delete: if (CanToWeighing) DeleteAssignment(); suppressKeyPress = true; break;
+                case Keys.F2: if (CanToWeighing) EditAssignment(); suppressKeyPress = true; break;
                 case Keys.F5: dgv_Refresh_Focus(); suppressKeyPress = true; break;
 
                 // Ctrl+C: копирование задания
                 case Keys.C:
                     // Ctrl+C copies the selected assignment only when assignments exist. Plain C
                     // is also suppressed, so typing does not jump between rows.
-                    if (e.Control) if (CanToWeighing) DocEditCopyAssignment((int)dgvAssignment.SelectedRows[0].Cells[1].Value);
+                    if (e.Control) if (CanToWeighing) DocEditCopyAssignment((int)dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value);
                     suppressKeyPress = true;
                     break;
             }
@@ -530,7 +529,7 @@ namespace MultiBalance
         private void docNavigation(int newIndex)
         {
             int idShipment = 0;
-            int idAssigment = 0;
+            int idAssignment = 0;
             int prevIndex = tabControlDoc.SelectedIndex;
             tabControlDoc.SelectedIndex = newIndex;
             switch (newIndex)
@@ -564,8 +563,8 @@ namespace MultiBalance
                 case (int)ETabControlDocTags.DocWeighingTag:
                     // The weighing page requires a selected assignment and a selected shipment;
                     // the callers reach it only when assignments exist.
-                    idAssigment = (int)dgvAssignment.SelectedRows[0].Cells[1].Value;
-                    fillWeighing(idAssigment);
+                    idAssignment = (int)dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value;
+                    fillWeighing(idAssignment);
                     idShipment = (int)dgvShipment.SelectedRows[0].Cells[1].Value;
                     lblWeighingShipment.Text = cbDocShipmentType.Items[Convert.ToInt32(dgvShipment.SelectedRows[0].Cells[3].Value)].ToString();
                     DataView dvWeighingShipment = new DataView(dsBalance.Shipment);
@@ -573,7 +572,7 @@ namespace MultiBalance
                     dgvWeighingShipment.DataSource = dvWeighingShipment;
                     dgvWeighingShipment.ClearSelection();
                     DataView dvWeighingAssignment = new DataView(dsBalance.Assignment);
-                    dvWeighingAssignment.RowFilter = "id = " + idAssigment.ToString();
+                    dvWeighingAssignment.RowFilter = "id = " + idAssignment.ToString();
                     dgvWeighingAssignment.DataSource = dvWeighingAssignment;
                     dgvWeighingAssignment.ClearSelection();
                     break;
@@ -603,8 +602,8 @@ namespace MultiBalance
                         + ", заданий: " + dgvAssignment.Rows.Count.ToString();
                     // In the assignment grid, column 0 holds the assignment number and column 2
                     // holds the scale number.
-                    tsslDocAssignment.Text = "Задание №: " + (string)dgvAssignment.SelectedRows[0].Cells[0].Value.ToString()
-                        + ", весы №: " + (string)dgvAssignment.SelectedRows[0].Cells[2].Value.ToString()
+                    tsslDocAssignment.Text = "Задание №: " + dgvAssignment.SelectedRows[0].Cells[0].Value.ToString()
+                        + ", весы №: " + dgvAssignment.SelectedRows[0].Cells[2].Value.ToString()
                         + ", отвесов: " + dgvWeighing.Rows.Count.ToString();
                     break;
             }
@@ -765,46 +764,44 @@ namespace MultiBalance
             }
             else
             {
-                DialogResult dRes;
-                dRes = MessageBox.Show("Удалить текущую отгрузку?",
-                AuthData.AppName, MessageBoxButtons.YesNo);
-                if (dRes == DialogResult.Yes) deleteShipment();
+                if (MessageBox.Show("Удалить текущую отгрузку?",
+                AuthData.AppName, MessageBoxButtons.YesNo) == DialogResult.Yes) deleteShipment();
             }
         }
 
         private void tsbAddAssignment_Click(object sender, EventArgs e)
         {
-            AddAssighnment();
+            AddAssignment();
         }
 
         private void tsbEditAssignment_Click(object sender, EventArgs e)
         {
-            EditAssighnment();
+            EditAssignment();
         }
 
         private void tsbDeleteAssignment_Click(object sender, EventArgs e)
         {
-            DeleteAssighnment();
+            DeleteAssignment();
         }
 
-        private void AddAssighnment()
+        private void AddAssignment()
         {
             DocEditType = EDocEditType.addAssignment;
         }
 
-        private void EditAssighnment()
+        private void EditAssignment()
         {
-            int checkId = (int)dgvAssignment.SelectedRows[0].Cells[1].Value;
+            int checkId = (int)dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value;
             string name = cbDocShipmentType.Items[Convert.ToInt32(dgvShipment.SelectedRows[0].Cells[3].Value)].ToString() + "\r\n№ "
                 + (string)dgvShipment.SelectedRows[0].Cells[2].Value + " от "
                 + ((DateTime)dgvShipment.SelectedRows[0].Cells[0].Value).ToString("dd.MM.yyyy") + ",\r\nзадание № " + ((int)dgvAssignment.SelectedRows[0].Cells[0].Value).ToString();
             // An assignment currently used by a scale cannot be edited; the check shows its own
             // message, and the caller just stops.
-            if (CheckAssignmentInWork(checkId, name, (int)AssignmentinWorkStatus.StatusEdit)) return;
+            if (CheckAssignmentInWork(checkId, name, (int)AssignmentInWorkStatus.StatusEdit)) return;
             DocEditType = EDocEditType.edtAssignment;
         }
 
-        private void DeleteAssighnment()
+        private void DeleteAssignment()
         {
             // A non-null weightExecuted means weighings exist for the assignment, so deletion is
             // refused.
@@ -814,16 +811,14 @@ namespace MultiBalance
             }
             else
             {
-                int checkId = (int)dgvAssignment.SelectedRows[0].Cells[1].Value;
+                int checkId = (int)dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value;
                 string name = cbDocShipmentType.Items[Convert.ToInt32(dgvShipment.SelectedRows[0].Cells[3].Value)].ToString() + "\r\n№ "
                     + (string)dgvShipment.SelectedRows[0].Cells[2].Value + " от "
                     + ((DateTime)dgvShipment.SelectedRows[0].Cells[0].Value).ToString("dd.MM.yyyy") + ",\r\nзадание № " + ((int)dgvAssignment.SelectedRows[0].Cells[0].Value).ToString();
                 // The same in-work check blocks deletion before the user is even asked to confirm.
-                if (CheckAssignmentInWork(checkId, name, (int)AssignmentinWorkStatus.StatusDelete)) return;
-                DialogResult dRes;
-                dRes = MessageBox.Show("Удалить текущее задание?",
-                AuthData.AppName, MessageBoxButtons.YesNo);
-                if (dRes == DialogResult.Yes) deleteAssignment();
+                if (CheckAssignmentInWork(checkId, name, (int)AssignmentInWorkStatus.StatusDelete)) return;
+                if (MessageBox.Show("Удалить текущее задание?",
+                AuthData.AppName, MessageBoxButtons.YesNo) == DialogResult.Yes) deleteAssignment();
             }
         }
 
@@ -1013,27 +1008,27 @@ namespace MultiBalance
 
         /// <summary>
         /// This returns true, after telling the user why, when the id is in the list of assignments
-        /// in use; the bEdit value only selects the wording.
+        /// in use; the iStatus value only selects the wording.
         /// </summary>
-        private bool CheckAssignmentInWork(int checkId, string name, int bEdit)
+        private bool CheckAssignmentInWork(int checkId, string name, int iStatus)
         {
-            bool closeForm = false;
+            bool bInWork = false;
             string doAction = String.Empty;
             // At most one message is shown, because the loop stops at the first match.
             foreach (int id in AssignmentsInWork.IdList) if (id == checkId)
             {
-                switch (bEdit)
+                switch (iStatus)
                 {
-                    case (int)AssignmentinWorkStatus.StatusRead: doAction = "Выбор отменён."; break;
-                    case (int)AssignmentinWorkStatus.StatusEdit: doAction = "Редактирование невозможно."; break;
-                    case (int)AssignmentinWorkStatus.StatusDelete: doAction = "Удаление невозможно."; break;
+                    case (int)AssignmentInWorkStatus.StatusRead: doAction = "Выбор отменён."; break;
+                    case (int)AssignmentInWorkStatus.StatusEdit: doAction = "Редактирование невозможно."; break;
+                    case (int)AssignmentInWorkStatus.StatusDelete: doAction = "Удаление невозможно."; break;
                 }
                 MessageBox.Show("'" + name + "' находится в работе.\r\n" + doAction,
                     AuthData.AppName, MessageBoxButtons.OK);
-                closeForm = true;
+                bInWork = true;
                 break;
             }
-            return closeForm;
+            return bInWork;
         }
 
         /// <summary>
@@ -1042,18 +1037,18 @@ namespace MultiBalance
         private int findCorrWeight(int idBalance, int idCulture)
         {
             int iCorrWeight = 0;
-            DataTable CorrWeight1 = null;
+            DataTable dtCorrWeight = null;
             switch (idBalance)
             {
-                case 0: CorrWeight1 = dsCorrWeight.CorrWeight1; break;
-                case 1: CorrWeight1 = dsCorrWeight.CorrWeight2; break;
-                case 2: CorrWeight1 = dsCorrWeight.CorrWeight3; break;
-                case 3: CorrWeight1 = dsCorrWeight.CorrWeight4; break;
-                case 4: CorrWeight1 = dsCorrWeight.CorrWeight5; break;
+                case IDBAL1: dtCorrWeight = dsCorrWeight.CorrWeight1; break;
+                case IDBAL2: dtCorrWeight = dsCorrWeight.CorrWeight2; break;
+                case IDBAL3: dtCorrWeight = dsCorrWeight.CorrWeight3; break;
+                case IDBAL4: dtCorrWeight = dsCorrWeight.CorrWeight4; break;
+                case IDBAL5: dtCorrWeight = dsCorrWeight.CorrWeight5; break;
             }
             // The first row for the culture wins. If the culture has no correction row, 0 is
             // returned, meaning no correction.
-            foreach (DataRow dr in CorrWeight1.Rows)
+            foreach (DataRow dr in dtCorrWeight.Rows)
             {
                 // Columns are looked up by the enum member names, so those names must match the
                 // dataset column names.

@@ -1,11 +1,7 @@
 using System;
-using Reports = MultiBalance.Reports;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
-using MultiBalance.DataAccess;
-using DBManage = MultiBalance.DataAccess.DBManage;
-using MultiBalance.Structs;
 using System.IO;
 using MultiBalance.Dialogs;
 
@@ -31,7 +27,7 @@ namespace MultiBalance
                 {
                     // The task is sent only when CheckAssignmentInWork returns false, so a task it
                     // reports as busy is never sent to this scale.
-                    if( ! CheckAssignmentInWork( frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, IDBAL1 ) )
+                    if( ! CheckAssignmentInWork( frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, (int)AssignmentInWorkStatus.StatusRead ) )
                     {// Решено задание в работу - послать запрос на выполнение задания
                         bgWorker.Balance1_SetAssign(
                             frmAssignmentSelect.AssignId,
@@ -66,7 +62,7 @@ namespace MultiBalance
                     frmAssignmentSelect = new FrmAssignmentSelect();
                 if (frmAssignmentSelect.ShowDialog() == DialogResult.OK)
                 {
-                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, IDBAL1))
+                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, (int)AssignmentInWorkStatus.StatusRead))
                         // Решено задание в работу - послать запрос на выполнение задания
                         bgWorker.Balance2_SetAssign(
                             frmAssignmentSelect.AssignId,
@@ -95,7 +91,7 @@ namespace MultiBalance
                     frmAssignmentSelect = new FrmAssignmentSelect();
                 if (frmAssignmentSelect.ShowDialog() == DialogResult.OK)
                 {
-                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, IDBAL1))
+                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, (int)AssignmentInWorkStatus.StatusRead))
                         // Решено задание в работу - послать запрос на выполнение задания
                         bgWorker.Balance3_SetAssign(
                             frmAssignmentSelect.AssignId,
@@ -123,7 +119,7 @@ namespace MultiBalance
                     frmAssignmentSelect = new FrmAssignmentSelect();
                 if (frmAssignmentSelect.ShowDialog() == DialogResult.OK)
                 {
-                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, IDBAL1))
+                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, (int)AssignmentInWorkStatus.StatusRead))
                         // Решено задание в работу - послать запрос на выполнение задания
                         bgWorker.Balance4_SetAssign(
                             frmAssignmentSelect.AssignId,
@@ -151,7 +147,7 @@ namespace MultiBalance
                     frmAssignmentSelect = new FrmAssignmentSelect();
                 if (frmAssignmentSelect.ShowDialog() == DialogResult.OK)
                 {
-                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, IDBAL1))
+                    if (!CheckAssignmentInWork(frmAssignmentSelect.AssignId, frmAssignmentSelect.AssignName, (int)AssignmentInWorkStatus.StatusRead))
                         // Решено задание в работу - послать запрос на выполнение задания
                         bgWorker.Balance5_SetAssign(
                             frmAssignmentSelect.AssignId,
@@ -335,13 +331,13 @@ namespace MultiBalance
             // an int clears the box, as in tbBalance_Digits_TextChanged.
             int iWeight;
             String sWeight = Int32.TryParse(tb.Text.Replace(" ", ""), out iWeight) ? iWeight.ToString() : "";
-            int weigthLen = sWeight.Length;
+            int weightLen = sWeight.Length;
             // Both insert positions come from the length before any insert. The second insert is
             // to the left of the first, so it does not shift it. For 1234567 (length 7): insert at
             // 4 gives "1234 567", then insert at 1 gives "1 234 567".
-            if (iWeight >= 1000) sWeight = sWeight.Insert(weigthLen - 3, " ");
+            if (iWeight >= 1000) sWeight = sWeight.Insert(weightLen - 3, " ");
             // At most two separators are added, so values of a billion or more get no third space.
-            if (iWeight >= 1000000) sWeight = sWeight.Insert(weigthLen - 6, " ");
+            if (iWeight >= 1000000) sWeight = sWeight.Insert(weightLen - 6, " ");
             tb.Text = sWeight;
             // The caret is moved to the end because replacing Text would otherwise put it at the
             // start while typing.
@@ -362,9 +358,9 @@ namespace MultiBalance
             {
                 int iWeight = Int32.Parse(tb.Text.Replace(" ", ""));
                 String sWeight = iWeight.ToString();
-                int weigthLen = sWeight.Length;
-                if (iWeight >= 1000) sWeight = sWeight.Insert(weigthLen - 3, " ");
-                if (iWeight >= 1000000) sWeight = sWeight.Insert(weigthLen - 6, " ");
+                int weightLen = sWeight.Length;
+                if (iWeight >= 1000) sWeight = sWeight.Insert(weightLen - 3, " ");
+                if (iWeight >= 1000000) sWeight = sWeight.Insert(weightLen - 6, " ");
                 tb.Text = sWeight;
                 tb.SelectionStart = tb.Text.Length;
             }
@@ -380,12 +376,12 @@ namespace MultiBalance
         /// Formats a weight with the same grouping in threes, for example 25000 becomes "25 000"
         /// and 1500000 becomes "1 500 000".
         /// </summary>
-        private String lblDocAssignmentEdit_weightUpBound_Changed(int weight)
+        private String FormatWeight(int weight)
         {
             String sWeight = weight.ToString();
-            int weigthLen = sWeight.Length;
-            if (weight >= 1000) sWeight = sWeight.Insert(weigthLen - 3, " ");
-            if (weight >= 1000000) sWeight = sWeight.Insert(weigthLen - 6, " ");
+            int weightLen = sWeight.Length;
+            if (weight >= 1000) sWeight = sWeight.Insert(weightLen - 3, " ");
+            if (weight >= 1000000) sWeight = sWeight.Insert(weightLen - 6, " ");
             return sWeight;
         }
 
@@ -457,7 +453,7 @@ namespace MultiBalance
 
         private void dgvAccounts_KeyDown(object sender, KeyEventArgs e)
         {
-            bool bKeyPresed = false;
+            bool bKeyPressed = false;
             switch (e.KeyCode)
             {
                 case Keys.Delete:
@@ -476,7 +472,7 @@ namespace MultiBalance
                                 ((BindingSource)dgvAccounts.DataSource).RemoveAt(rowIndex);
                                 bRefAccountsChanged = true;
                                 PageParamsParamsChanged = true;
-                                bKeyPresed = true;
+                                bKeyPressed = true;
                             }
                         }
 
@@ -485,7 +481,7 @@ namespace MultiBalance
             }
             // The Delete key is suppressed only when a row was actually removed, so the grid does
             // not act on it a second time.
-            e.SuppressKeyPress = bKeyPresed;
+            e.SuppressKeyPress = bKeyPressed;
         }
 
         private void dgvAccounts_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -510,7 +506,7 @@ namespace MultiBalance
 
         private void dgvCultureRef_KeyDown(object sender, KeyEventArgs e)
         {
-            bool bKeyPresed = false;
+            bool bKeyPressed = false;
             bool canDelete;
             switch (e.KeyCode)
             {
@@ -519,8 +515,8 @@ namespace MultiBalance
                     {
                         int rowIndex = dgvCulture.CurrentCell.RowIndex;
                         // A crop can be deleted only when neither shipments nor tasks refer to it.
-                        canDelete = PageParamsCanDeleteRefRecord("Shipment", "idCulture", Convert.ToInt32(dgvCulture[(int)EPageParamsCultureGridVolumns.idCulture, rowIndex].Value))
-                            && PageParamsCanDeleteRefRecord("Assignment", "idCulture", Convert.ToInt32(dgvCulture[(int)EPageParamsCultureGridVolumns.idCulture, rowIndex].Value));
+                        canDelete = PageParamsCanDeleteRefRecord("Shipment", "idCulture", Convert.ToInt32(dgvCulture[(int)EPageParamsCultureGridColumns.idCulture, rowIndex].Value))
+                            && PageParamsCanDeleteRefRecord("Assignment", "idCulture", Convert.ToInt32(dgvCulture[(int)EPageParamsCultureGridColumns.idCulture, rowIndex].Value));
                         if (canDelete)
                         {
                             DialogResult result = MessageBox.Show("Удалить текущую запись?", Globals.AuthData.AppName, MessageBoxButtons.YesNo);
@@ -530,7 +526,7 @@ namespace MultiBalance
                                 ((BindingSource)dgvCulture.DataSource).RemoveAt(rowIndex);
                                 bRefCultureChanged = true;
                                 PageParamsParamsChanged = true;
-                                bKeyPresed = true;
+                                bKeyPressed = true;
                             }
                         }
                         else
@@ -538,14 +534,14 @@ namespace MultiBalance
                             MessageBox.Show("Удалить текущую запись нельзя,\r\nтак как на неё имеются ссылки в базе данных", Globals.AuthData.AppName);
                             // The key is suppressed here too, so the grid does not delete the row
                             // by itself after the refusal.
-                            bKeyPresed = true;
+                            bKeyPressed = true;
                         }
                     }
                     break;
                 default:
                     break;
             }
-            e.SuppressKeyPress = bKeyPresed;
+            e.SuppressKeyPress = bKeyPressed;
         }
 
         private void dgvCultureRef_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -556,7 +552,7 @@ namespace MultiBalance
 
         private void dgvFirms_KeyDown(object sender, KeyEventArgs e)
         {
-            bool bKeyPresed = false;
+            bool bKeyPressed = false;
             bool canDelete;
             switch (e.KeyCode)
             {
@@ -566,8 +562,8 @@ namespace MultiBalance
                         int rowIndex = dgvFirms.CurrentCell.RowIndex;
                         // A firm can be deleted only when no shipment uses it as sender or
                         // recipient.
-                        canDelete = PageParamsCanDeleteRefRecord("Shipment", "idSender", Convert.ToInt32(dgvFirms[(int)EPageParamsFirmsGridVolumns.idFirm, rowIndex].Value))
-                            && PageParamsCanDeleteRefRecord("Shipment", "idRecipient", Convert.ToInt32(dgvFirms[(int)EPageParamsFirmsGridVolumns.idFirm, rowIndex].Value));
+                        canDelete = PageParamsCanDeleteRefRecord("Shipment", "idSender", Convert.ToInt32(dgvFirms[(int)EPageParamsFirmsGridColumns.idFirm, rowIndex].Value))
+                            && PageParamsCanDeleteRefRecord("Shipment", "idRecipient", Convert.ToInt32(dgvFirms[(int)EPageParamsFirmsGridColumns.idFirm, rowIndex].Value));
                         if (canDelete)
                         {
                             DialogResult result = MessageBox.Show("Удалить текущую запись?", Globals.AuthData.AppName, MessageBoxButtons.YesNo);
@@ -577,20 +573,20 @@ namespace MultiBalance
                                 ((BindingSource)dgvFirms.DataSource).RemoveAt(rowIndex);
                                 bRefFirmsChanged = true;
                                 PageParamsParamsChanged = true;
-                                bKeyPresed = true;
+                                bKeyPressed = true;
                             }
                         }
                         else
                         {
                             MessageBox.Show("Удалить текущую запись нельзя,\r\nтак как на неё имеются ссылки в базе данных", Globals.AuthData.AppName);
-                            bKeyPresed = true;
+                            bKeyPressed = true;
                         }
                     }
                     break;
                 default:
                     break;
             }
-            e.SuppressKeyPress = bKeyPresed;
+            e.SuppressKeyPress = bKeyPressed;
         }
 
         private void dgvFirms_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -779,7 +775,7 @@ namespace MultiBalance
         /// </summary>
         private void dgvCorrWeight_KeyDown(object sender, KeyEventArgs e)
         {
-            bool bKeyPresed = false;
+            bool bKeyPressed = false;
             DataGridView dgv = (DataGridView)sender;
             switch (e.KeyCode)
             {
@@ -813,14 +809,14 @@ namespace MultiBalance
                                     break;
                             }
                             PageParamsParamsChanged = true;
-                            bKeyPresed = true;
+                            bKeyPressed = true;
                         }
                     }
                     break;
                 default:
                     break;
             }
-            e.SuppressKeyPress = bKeyPresed;
+            e.SuppressKeyPress = bKeyPressed;
         }
 
         private void tbLogin_Enter(object sender, EventArgs e)

@@ -2,12 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using System.Net.Mail;
 using System.Security.Cryptography;
-using System.Data;
-using System.Data.Sql;
-using System.Data.SqlClient;
-using System.Data.OleDb;
 using MultiBalance.Properties;
 
 namespace MultiBalance
@@ -21,44 +16,44 @@ namespace MultiBalance
         /// </summary>
         private void btnBreakAss2_Continue_Click(object sender, EventArgs e)
         {
-            bgWorker.BreakAss_Continue(1);
+            bgWorker.BreakAss_Continue(IDBAL2);
         }
         private void btnBreakAss2_Break_Click(object sender, EventArgs e)
         {
-            bgWorker.BreakAss_Break(1);
+            bgWorker.BreakAss_Break(IDBAL2);
         }
         /// <summary>
         /// Update BreakAssUnit 3
         /// </summary>
         private void btnBreakAss3_Continue_Click(object sender, System.EventArgs e)
         {
-            bgWorker.BreakAss_Continue(2);
+            bgWorker.BreakAss_Continue(IDBAL3);
         }
         private void btnBreakAss3_Break_Click(object sender, System.EventArgs e)
         {
-            bgWorker.BreakAss_Break(2);
+            bgWorker.BreakAss_Break(IDBAL3);
         }
         /// <summary>
         /// Update BreakAssUnit 4
         /// </summary>
         private void btnBreakAss4_Continue_Click(object sender, System.EventArgs e)
         {
-            bgWorker.BreakAss_Continue(3);
+            bgWorker.BreakAss_Continue(IDBAL4);
         }
         private void btnBreakAss4_Break_Click(object sender, System.EventArgs e)
         {
-            bgWorker.BreakAss_Break(3);
+            bgWorker.BreakAss_Break(IDBAL4);
         }
         /// <summary>
         /// Update BreakAssUnit 5
         /// </summary>
         private void btnBreakAss5_Continue_Click(object sender, System.EventArgs e)
         {
-            bgWorker.BreakAss_Continue(4);
+            bgWorker.BreakAss_Continue(IDBAL5);
         }
         private void btnBreakAss5_Break_Click(object sender, System.EventArgs e)
         {
-            bgWorker.BreakAss_Break(4);
+            bgWorker.BreakAss_Break(IDBAL5);
         }
         #endregion
         #region News

@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using Microsoft.Win32;
-using System.Drawing.Printing;
 
 namespace MultiBalance
 {
@@ -128,7 +126,7 @@ namespace MultiBalance
                     fillDocEdit = fillAssignmentEdit; 
                     commitDocEdit = commitAssignmentEdit;
                     checkDocEdit = checkAssignmentEdit;
-                    clearAssingmentEdit(pan);
+                    clearAssignmentEdit(pan);
                     
                 }
 
@@ -199,7 +197,7 @@ namespace MultiBalance
         /// This needs a selected shipment row. Cells are read by position: 0 is the date, 2 is the
         /// number and 3 is the type.
         /// </summary>
-        private void clearAssingmentEdit(TableLayoutPanel pan)
+        private void clearAssignmentEdit(TableLayoutPanel pan)
         {            
             clearDocEdit(pan);
             
@@ -213,7 +211,7 @@ namespace MultiBalance
             lblDocAssignmentEdit_ShipmentdocDate.Text = ((DateTime)dgvShipment.SelectedRows[0].Cells[0].Value).ToString("dd.MM.yyyy");
             
             int assignmentVariantFrom = 0;
-            int assignmentVariantTil = 0; 
+            int assignmentVariantTo = 0; 
             int currentDocShipmentType = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells[3].Value);
 
             // Each shipment type maps to a range of assignment variant ids, and the variant combo
@@ -222,16 +220,16 @@ namespace MultiBalance
             // same as the AssignmentVariantDgv header codes.
             switch (currentDocShipmentType)
             {
-                case 1: { assignmentVariantFrom = 4; assignmentVariantTil = 4; break; }
-                case 2: { assignmentVariantFrom = 2; assignmentVariantTil = 2; break; }
-                case 3: { assignmentVariantFrom = 3; assignmentVariantTil = 3; break; }
-                case 4: { assignmentVariantFrom = 1; assignmentVariantTil = 1; break; }
-                case 5: { assignmentVariantFrom = 5; assignmentVariantTil = 5; break; }
-                case 6: { assignmentVariantFrom = 6; assignmentVariantTil = 6; break; }
-                case 7: { assignmentVariantFrom = 7; assignmentVariantTil = 10; break; }
+                case 1: { assignmentVariantFrom = 4; assignmentVariantTo = 4; break; }
+                case 2: { assignmentVariantFrom = 2; assignmentVariantTo = 2; break; }
+                case 3: { assignmentVariantFrom = 3; assignmentVariantTo = 3; break; }
+                case 4: { assignmentVariantFrom = 1; assignmentVariantTo = 1; break; }
+                case 5: { assignmentVariantFrom = 5; assignmentVariantTo = 5; break; }
+                case 6: { assignmentVariantFrom = 6; assignmentVariantTo = 6; break; }
+                case 7: { assignmentVariantFrom = 7; assignmentVariantTo = 10; break; }
             }
             DataView dv = new DataView(dsBalance.Variant);                        
-            dv.RowFilter = "id >= " + assignmentVariantFrom + " and id <= " + assignmentVariantTil;  
+            dv.RowFilter = "id >= " + assignmentVariantFrom + " and id <= " + assignmentVariantTo;  
             cbDocAssignmentEdit_Variant.DataSource = dv;
 
             // This takes the first variant in the filtered view and sets the "from/to" labels for
@@ -239,32 +237,30 @@ namespace MultiBalance
             // cleared.
             AssignmentVariant = Convert.ToInt32(cbDocAssignmentEdit_Variant.SelectedValue);
             
-            object localShipmentIdCulture = dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value == DBNull.Value ? 0 : Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value);
+            int localShipmentIdCulture = dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value == DBNull.Value ? 0 : Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idCulture"].Value);
             // If the shipment has no culture (0 or empty), every culture is offered, including the empty
             // row. Otherwise only the shipment's own culture is offered, so an assignment cannot
             // differ from its shipment. The class list below follows the same rule.
-            if (Convert.ToInt32(localShipmentIdCulture) == 0)
+            if (localShipmentIdCulture == 0)
             {
                 cbDocAssignmentEdit_Culture.DataSource = dsBalance.CultureRef;
             }            
             else
             {
-                int localShipmentCultureId = Convert.ToInt32(localShipmentIdCulture);
                 dv = new DataView(dsBalance.Culture);
-                dv.RowFilter = "id = " + localShipmentCultureId;
+                dv.RowFilter = "id = " + localShipmentIdCulture;
                 cbDocAssignmentEdit_Culture.DataSource = dv;
             }            
 
-            object localShipmentClassId = dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value == DBNull.Value ? 0 : Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value);
-            if (Convert.ToInt32(localShipmentClassId) == 0)
+            int localShipmentClassId = dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value == DBNull.Value ? 0 : Convert.ToInt32(dgvShipment.SelectedRows[0].Cells["ShipmentCol_idClass"].Value);
+            if (localShipmentClassId == 0)
             {
                 cbDocAssignmentEdit_class.DataSource = dsBalance.Class;
             }
             else
             {
-                int localShipmentClassIdInt = Convert.ToInt32(localShipmentClassId);
                 dv = new DataView(dsBalance.Class);
-                dv.RowFilter = "id = " + localShipmentClassIdInt;
+                dv.RowFilter = "id = " + localShipmentClassId;
                 cbDocAssignmentEdit_class.DataSource = dv;
             }
             if ((dgvShipment.SelectedRows[0].Cells["ShipmentCol_dose"].Value) != DBNull.Value) 
@@ -278,7 +274,7 @@ namespace MultiBalance
             // 000.
             weightUpBound = (int)(Weight - WeightToExec);
 
-            lblDocAssignmentEdit_weightUpBound.Text = "* Не более " + lblDocAssignmentEdit_weightUpBound_Changed(weightUpBound) + " кг";
+            lblDocAssignmentEdit_weightUpBound.Text = "* Не более " + FormatWeight(weightUpBound) + " кг";
                         
             nudDocAssignmentEdit_year.Value = dgvShipment.SelectedRows[0].Cells["ShipmentCol_year"].Value == DBNull.Value ? DateTime.Now.Year : Convert.ToDecimal(dgvShipment.SelectedRows[0].Cells["ShipmentCol_year"].Value);
         }
@@ -333,7 +329,7 @@ namespace MultiBalance
             // counted in weightToExec. For example, with 50 000 total, 32 000 assigned and 10 000
             // of that in this assignment, the limit is 28 000, not 18 000.
             weightUpBound = (int)((Weight - WeightToExec) + CurrentAssignmentWeight);
-            lblDocAssignmentEdit_weightUpBound.Text = "* Не более " + lblDocAssignmentEdit_weightUpBound_Changed(weightUpBound) + " кг";
+            lblDocAssignmentEdit_weightUpBound.Text = "* Не более " + FormatWeight(weightUpBound) + " кг";
             tbDocAssignmentEdit_docCreateTime.Text = Convert.ToDateTime(dgvAssignment.SelectedRows[0].Cells["AssignmentCol_docCreateTime"].Value).ToString("dd.MM.yyyy HH:mm");
             tbDocAssignmentEdit_docCreateUser.Text = dgvAssignment.SelectedRows[0].Cells["AssignmentCol_docCreateUser"].Value.ToString();
         }
@@ -430,7 +426,7 @@ namespace MultiBalance
                                          );
             else
             {
-                outAssignmentId = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[1].Value);
+                outAssignmentId = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value);
                 taAssignment.UpdateQuery((byte)docAssignmentEdit_Variant, 
                                          docAssignmentEdit_docNo,
                                          docAssignmentEdit_weight,
@@ -477,14 +473,14 @@ namespace MultiBalance
             // The shipment id is read before the assignment grid moves, so the parent shipment can
             // be refocused after the delete.
             int idShipment = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells[1].Value);
-            int idAssignment = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[1].Value);
+            int idAssignment = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value);
 
             ((BindingSource)dgvAssignment.DataSource).MoveNext();
-            int outAssignmentId = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[1].Value);
+            int outAssignmentId = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value);
             if (idAssignment == outAssignmentId)
             {
                 ((BindingSource)dgvAssignment.DataSource).MovePrevious();
-                outAssignmentId = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[1].Value);
+                outAssignmentId = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells[(int)PageDocsAssignmentColumns.assignId].Value);
             }
 
             using (SqlConnection connection = new SqlConnection(Properties.Settings.Default.BalanceConnectionString))
@@ -493,7 +489,7 @@ namespace MultiBalance
                 SqlCommand cmd = new SqlCommand("AssignmentDelete", connection);
                 cmd.CommandType = CommandType.StoredProcedure;
                 cmd.Parameters.Add(new SqlParameter("@id", idAssignment));
-                int rowsAffected = cmd.ExecuteNonQuery();
+                cmd.ExecuteNonQuery();
             }
 
             DocAssignmentEditFinish(true, outAssignmentId, idShipment); // Show changes
@@ -513,7 +509,7 @@ namespace MultiBalance
         private void DocShipmentEditFinish(bool refill, int? id)
         {
             btnDoc.Tag = "1";
-            tabControlMain.SelectedIndex = 1;
+            tabControlMain.SelectedIndex = (int)ETabControlMainTags.DocumentsTag;
 
             dgvFocusShipment(refill, id);
         }
@@ -521,7 +517,7 @@ namespace MultiBalance
         private void DocAssignmentEditFinish(bool refill, int? id, int idShipment)
         {
             btnDoc.Tag = "1";
-            tabControlMain.SelectedIndex = 1;
+            tabControlMain.SelectedIndex = (int)ETabControlMainTags.DocumentsTag;
 
             // The assignment grid is refocused first, then the shipment grid. Refilling shipments
             // brings in the new weightToExec after an assignment is added, changed or deleted.
@@ -548,7 +544,7 @@ namespace MultiBalance
                 int idShipment  = Convert.ToInt32(dgvShipment.SelectedRows[0].Cells[1].Value);
                 int idVariant   = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells["AssignmentCol_idVariant"].Value);
                 Weight = Convert.ToDecimal(dgvAssignment.SelectedRows[0].Cells["AssignmentCol_weight"].Value);
-                decimal doze              = Convert.ToDecimal (dgvAssignment.SelectedRows[0].Cells["AssignmentCol_dose"].Value);
+                decimal dose              = Convert.ToDecimal (dgvAssignment.SelectedRows[0].Cells["AssignmentCol_dose"].Value);
                 string loginUsr         = Globals.AuthData.Login;
                 int idCulture           = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells["AssignmentCol_idCulture"].Value);
                 int idClass             = Convert.ToInt32(dgvAssignment.SelectedRows[0].Cells["AssignmentCol_idClass"].Value);
@@ -560,7 +556,7 @@ namespace MultiBalance
                                          (byte)idVariant,
                                          docNo,
                                          Weight,
-                                         doze,
+                                         dose,
                                          loginUsr,
                                          idCulture,
                                          idClass,
@@ -682,7 +678,7 @@ namespace MultiBalance
                 }
                 else
                 {
-                    // weightUpBound is set by clearAssingmentEdit or fillAssignmentEdit, so one of
+                    // weightUpBound is set by clearAssignmentEdit or fillAssignmentEdit, so one of
                     // them must run before this check.
                     if (Weight > weightUpBound)
                     {

@@ -29,7 +29,7 @@ namespace MultiBalance
         // cbDocShipmentType item 0: every shipment type.
         private enum ShipmentsAllIndex { IndexAll }
 
-        private enum AssignmentinWorkStatus { StatusRead, StatusEdit, StatusDelete }
+        private enum AssignmentInWorkStatus { StatusRead, StatusEdit, StatusDelete }
 
         // Names of DataSetCorrWeight's columns.
         private enum EDatasetCorrWeightColumnsIndex { idCulture, weight }
@@ -37,8 +37,8 @@ namespace MultiBalance
         // Column indexes of dgvAssignment, dgvAccounts, dgvCulture and dgvFirms.
         private enum PageDocsAssignmentColumns { assignId = 1 }
         private enum EPageParamsSecurityGridColumns { Blocked = 6 }
-        private enum EPageParamsCultureGridVolumns { idCulture = 1 }
-        private enum EPageParamsFirmsGridVolumns { idFirm = 1 }
+        private enum EPageParamsCultureGridColumns { idCulture = 1 }
+        private enum EPageParamsFirmsGridColumns { idFirm = 1 }
 
         // cbParamsReferences / tabControlParamsReferences indexes.
         private enum EDataSetIndex { Culture = 1, Firms = 2 }

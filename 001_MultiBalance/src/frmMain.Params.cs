@@ -2,10 +2,6 @@ using System;
 using System.Windows.Forms;
 using MultiBalance.DataAccess;
 using System.Data;
-using Microsoft.Reporting.WinForms;
-using System.Drawing.Imaging;
-using MultiBalance.Vi;
-using System.Drawing;
 
 namespace MultiBalance
 {
@@ -131,7 +127,7 @@ namespace MultiBalance
         {
             // The first argument is the 0-based slot, so it must match the TermAddrs index passed
             // further down. Each terminal has its own pair of LED boxes, here pbLed1 and pbLed2.
-            bgWorker.CreateTerminal(0, tbBalance1_weightAssign, tbBalance1_doseAssign, btnBalance1_Start,
+            bgWorker.CreateTerminal(IDBAL1, tbBalance1_weightAssign, tbBalance1_doseAssign, btnBalance1_Start,
                 btnBalance1_Pause, btnBalance1_Stop, btnBalance1_SelAssign, btnBalance1_Unload,
                                         tbBalance1_weight, tbBalance1_weightShipped, tbBalance1_weightRest,
                                         null,
@@ -145,7 +141,7 @@ namespace MultiBalance
 
         private void CreateTerminal2()
         {
-            bgWorker.CreateTerminal(1, tbBalance2_weightAssign, tbBalance2_doseAssign, btnBalance2_Start,
+            bgWorker.CreateTerminal(IDBAL2, tbBalance2_weightAssign, tbBalance2_doseAssign, btnBalance2_Start,
                 btnBalance2_Pause, btnBalance2_Stop, btnBalance2_SelAssign, btnBalance2_Unload,
                                         tbBalance2_weight, tbBalance2_weightShipped, tbBalance2_weightRest,
                                         null,
@@ -159,7 +155,7 @@ namespace MultiBalance
 
         private void CreateTerminal3()
         {
-            bgWorker.CreateTerminal(2, tbBalance3_weightAssign, tbBalance3_doseAssign, btnBalance3_Start,
+            bgWorker.CreateTerminal(IDBAL3, tbBalance3_weightAssign, tbBalance3_doseAssign, btnBalance3_Start,
                 btnBalance3_Pause, btnBalance3_Stop, btnBalance3_SelAssign, btnBalance3_Unload,
                                         tbBalance3_weight, tbBalance3_weightShipped, tbBalance3_weightRest,
                                         null,
@@ -173,7 +169,7 @@ namespace MultiBalance
 
         private void CreateTerminal4()
         {
-            bgWorker.CreateTerminal(3, tbBalance4_weightAssign, tbBalance4_doseAssign, btnBalance4_Start,
+            bgWorker.CreateTerminal(IDBAL4, tbBalance4_weightAssign, tbBalance4_doseAssign, btnBalance4_Start,
                 btnBalance4_Pause, btnBalance4_Stop, btnBalance4_SelAssign, btnBalance4_Unload,
                                         tbBalance4_weight, tbBalance4_weightShipped, tbBalance4_weightRest,
                                         null,
@@ -187,7 +183,7 @@ namespace MultiBalance
 
         private void CreateTerminal5()
         {
-            bgWorker.CreateTerminal(4, tbBalance5_weightAssign, tbBalance5_doseAssign, btnBalance5_Start,
+            bgWorker.CreateTerminal(IDBAL5, tbBalance5_weightAssign, tbBalance5_doseAssign, btnBalance5_Start,
                 btnBalance5_Pause, btnBalance5_Stop, btnBalance5_SelAssign, btnBalance5_Unload,
                                         tbBalance5_weight, tbBalance5_weightShipped, tbBalance5_weightRest,
                                         null,
@@ -227,7 +223,7 @@ namespace MultiBalance
                     // A terminal is built only when none exists and it has just been enabled. One
                     // is freed only when it exists and has just been disabled. A running terminal
                     // whose address changed is neither rebuilt nor freed here.
-                    if (bgWorker.TermIsNull(0))
+                    if (bgWorker.TermIsNull(IDBAL1))
                     {
                         if (trow.Enabled)
                         {
@@ -238,7 +234,7 @@ namespace MultiBalance
                     else
                         if (!trow.Enabled)
                         {
-                            bgWorker.FreeTerminal(0);
+                            bgWorker.FreeTerminal(IDBAL1);
                             panBalance1.Enabled = false;
                             panFillPercent1.Height = 0;
                             // After freeing, the LEDs and valve images are reset to their idle
@@ -256,7 +252,7 @@ namespace MultiBalance
                     PageParamsPort_Leave(tbParams_Port2);
                     Globals.TermAddrs.Items[1].Port = trow.Port = Convert.ToUInt16(tbParams_Port2.Text);
                     Globals.TermAddrs.Items[1].Enabled = trow.Enabled = chbParamsTerminal2.Checked;
-                    if (bgWorker.TermIsNull(1))
+                    if (bgWorker.TermIsNull(IDBAL2))
                     {
                         if (trow.Enabled)
                         {
@@ -267,7 +263,7 @@ namespace MultiBalance
                     else
                         if (!trow.Enabled)
                         {
-                            bgWorker.FreeTerminal(1);
+                            bgWorker.FreeTerminal(IDBAL2);
                             panBalance2.Enabled = false;
                             panFillPercent2.Height = 0;
                             pbLed3.Image = pbLed4.Image = Properties.Resources.circle_grey24;
@@ -283,7 +279,7 @@ namespace MultiBalance
                     PageParamsPort_Leave(tbParams_Port3);
                     Globals.TermAddrs.Items[2].Port = trow.Port = Convert.ToUInt16(tbParams_Port3.Text);
                     Globals.TermAddrs.Items[2].Enabled = trow.Enabled = chbParamsTerminal3.Checked;
-                    if (bgWorker.TermIsNull(2))
+                    if (bgWorker.TermIsNull(IDBAL3))
                     {
                         if (trow.Enabled)
                         {
@@ -294,7 +290,7 @@ namespace MultiBalance
                     else
                         if (!trow.Enabled)
                         {
-                            bgWorker.FreeTerminal(2);
+                            bgWorker.FreeTerminal(IDBAL3);
                             panBalance3.Enabled = false;
                             panFillPercent3.Height = 0;
                             pbLed5.Image = pbLed6.Image = Properties.Resources.circle_grey24;
@@ -310,7 +306,7 @@ namespace MultiBalance
                     PageParamsPort_Leave(tbParams_Port4);
                     Globals.TermAddrs.Items[3].Port = trow.Port = Convert.ToUInt16(tbParams_Port4.Text);
                     Globals.TermAddrs.Items[3].Enabled = trow.Enabled = chbParamsTerminal4.Checked;
-                    if (bgWorker.TermIsNull(3))
+                    if (bgWorker.TermIsNull(IDBAL4))
                     {
                         if (trow.Enabled)
                         {
@@ -321,7 +317,7 @@ namespace MultiBalance
                     else
                         if (!trow.Enabled)
                         {
-                            bgWorker.FreeTerminal(3);
+                            bgWorker.FreeTerminal(IDBAL4);
                             panBalance4.Enabled = false;
                             panFillPercent4.Height = 0;
                             pbLed7.Image = pbLed8.Image = Properties.Resources.circle_grey24;
@@ -337,7 +333,7 @@ namespace MultiBalance
                     PageParamsPort_Leave(tbParams_Port5);
                     Globals.TermAddrs.Items[4].Port = trow.Port = Convert.ToUInt16(tbParams_Port5.Text);
                     Globals.TermAddrs.Items[4].Enabled = trow.Enabled = chbParamsTerminal5.Checked;
-                    if (bgWorker.TermIsNull(4))
+                    if (bgWorker.TermIsNull(IDBAL5))
                     {
                         if (trow.Enabled)
                         {
@@ -348,7 +344,7 @@ namespace MultiBalance
                     else
                         if (!trow.Enabled)
                         {
-                            bgWorker.FreeTerminal(4);
+                            bgWorker.FreeTerminal(IDBAL5);
                             panBalance5.Enabled = false;
                             panFillPercent5.Height = 0;
                             pbLed9.Image = pbLed10.Image = Properties.Resources.circle_grey24;
@@ -614,30 +610,30 @@ namespace MultiBalance
         }
         
         /// <summary>
-        /// Turns the address editor layout of terminal i (1..6) on or off. Any other value does
+        /// Turns the address editor layout of terminal iTerm (1..6) on or off. Any other value does
         /// nothing.
         /// </summary>
-        private void PageParamsEnableTerminal(int i, bool b)
+        private void PageParamsEnableTerminal(int iTerm, bool bEnable)
         {
-            switch (i)
+            switch (iTerm)
             {
                 case 1:
-                    tlpParamsTerminal1.Enabled=b;
+                    tlpParamsTerminal1.Enabled=bEnable;
                     break;
                 case 2:
-                    tlpParamsTerminal2.Enabled=b;
+                    tlpParamsTerminal2.Enabled=bEnable;
                     break;
                 case 3:
-                    tlpParamsTerminal3.Enabled=b;
+                    tlpParamsTerminal3.Enabled=bEnable;
                     break;
                 case 4:
-                    tlpParamsTerminal4.Enabled=b;
+                    tlpParamsTerminal4.Enabled=bEnable;
                     break;
                 case 5:
-                    tlpParamsTerminal5.Enabled=b;
+                    tlpParamsTerminal5.Enabled=bEnable;
                     break;
                 case 6:
-                    tlpParamsTerminal6.Enabled=b;
+                    tlpParamsTerminal6.Enabled=bEnable;
                     break;
             }
         }
@@ -691,7 +687,7 @@ namespace MultiBalance
         private bool PageParamsIP_Leave(TextBox tb)
         {
             bool bState = true;
-            string[] sArr; int j;
+            string[] sArr;
             char[] ch = { '.' };
             try
             {
@@ -700,7 +696,7 @@ namespace MultiBalance
                     throw new Exception();
                 // Each of the four parts is a number in 0..255.
                 for (int i = 0; i < 4; i++)
-                    j = byte.Parse(sArr[i]);
+                    byte.Parse(sArr[i]);
             }
             catch (Exception ex)
             {

@@ -148,8 +148,8 @@ namespace MultiBalanceReport
                     {
                         d.FullName = d.shipCategory + "\r\n" + d.shipDocNo + " от " + d.shipDocDate.ToShortDateString() +
                             "\r\n№: " + d.assignNo + ", Док.№: " + d.assignDocNo + 
-                                        "\r\nВес: " + lblDocAssignmentEdit_weightUpBound_Changed(d.assignWeight) + 
-                                        " , Доза: " + lblDocAssignmentEdit_weightUpBound_Changed(d.assignDose) + 
+                                        "\r\nВес: " + FormatWeight(d.assignWeight) + 
+                                        " , Доза: " + FormatWeight(d.assignDose) + 
                                         ",\r\n" + d.assignFrom + ", " + d.assignTo;
                         TmpDateTime1 = d.assignTimeEnd;
                         if (TmpDateTime != TmpDateTime1)
@@ -278,7 +278,7 @@ namespace MultiBalanceReport
         {
         }
 
-        private string lblDocAssignmentEdit_weightUpBound_Changed(int weight)
+        private string FormatWeight(int weight)
         {
             string sWeigth = weight.ToString();
             int iLength = sWeigth.Length;
