@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MultiBalance.Tests
 {
-  // Closing frmMain (job 10): the confirmation, the refusal while a scale weighs, the offer to save parameters.
+  // Closing frmMain: the confirmation, the refusal while a scale weighs, the offer to save parameters.
   public class ClosingTests
   {
     [Fact]

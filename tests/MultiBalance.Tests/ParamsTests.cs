@@ -10,7 +10,7 @@ namespace MultiBalance.Tests
   // The Parameters page of frmMain (administrator), against the stand-ins. Each test makes its own rows.
   public class ParamsTests
   {
-    internal const string Login = "i9d_adm", Password = "i9dpass1";
+    internal const string Login = "params_adm", Password = "paramspass1";
 
     static ParamsTests()
     {
@@ -289,7 +289,7 @@ namespace MultiBalance.Tests
     [Fact]
     public void BackupToAFolderAndRestoreFromTheFileBringBackTheRows()
     {
-      string dir = Path.Combine(Path.GetTempPath(), "i9d-" + ParamsTests.Tag()), file = Path.Combine(dir, "copy");
+      string dir = Path.Combine(Path.GetTempPath(), "backup-" + ParamsTests.Tag()), file = Path.Combine(dir, "copy");
       Directory.CreateDirectory(dir);
       int culture = (int)ParamsTests.Sql("INSERT INTO Culture (name) VALUES ('До копии') RETURNING id");
       bool beside = false;
@@ -305,7 +305,7 @@ namespace MultiBalance.Tests
           beside = from.Right <= Ui.Get<Button>(f, "btnParamsBackupSel").Left && to.Right <= Ui.Get<Button>(f, "btnParamsRestoreSel").Left;
           widths = (from.Width, to.Width);
           backup.PerformClick();
-          from.Text = "/nonexistent-i9d/copy";
+          from.Text = "/nonexistent/copy";
           backup.PerformClick();
           from.Text = file;
           backup.PerformClick();
@@ -315,7 +315,7 @@ namespace MultiBalance.Tests
           to.Text = file + ".bak";
           restore.PerformClick();
         });
-        Assert.Equal(new[] { "Путь к файлу резервной копии отсутствует", "Путь '/nonexistent-i9d' не существует",
+        Assert.Equal(new[] { "Путь к файлу резервной копии отсутствует", "Путь '/nonexistent' не существует",
           "Резервная копия создана успешно", "Путь '" + file + "' не существует",
           "Восстановление базы данных выполнено успешно\r\nЧтобы изменения вступили в силу, перезапустите приложение." }, messages);
         Assert.Equal("До копии", ParamsTests.Sql("SELECT name FROM Culture WHERE id = @p0", culture));

@@ -106,7 +106,7 @@ namespace MultiBalance.Tests
     {
       // The shift the export takes: 08:00-20:00 from 08:05 to 20:05, else 20:00-08:00.
       DateTime now = DateTime.Now.AddMinutes(-5), start = now.Date.AddHours(now.Hour < 8 ? -4 : now.Hour < 20 ? 8 : 20);
-      string docNo = Seed(start.AddMinutes(1), 4), dir = Path.Combine(Path.GetTempPath(), "i9d-" + docNo);
+      string docNo = Seed(start.AddMinutes(1), 4), dir = Path.Combine(Path.GetTempPath(), "export-" + docNo);
       Directory.CreateDirectory(dir);
       File.WriteAllText("ReportWeightsPath.txt", dir + Environment.NewLine);
       bool shownKept = false;

@@ -58,11 +58,11 @@ namespace MultiBalance.Tests
       return messages;
     }
 
-    static T C<T>(object form, string name) => Ui.Get<T>(form, name);
+    static T Get<T>(object form, string name) => Ui.Get<T>(form, name);
 
-    static void Click(object form, string button) => C<Button>(form, button).PerformClick();
+    static void Click(object form, string button) => Get<Button>(form, button).PerformClick();
 
-    static string Text(frmMain f, string name) => C<Control>(f, name).Text.Replace(" ", "");
+    static string Text(frmMain f, string name) => Get<Control>(f, name).Text.Replace(" ", "");
 
     // Waits as the window does, its messages handled (the scales' panels are drawn from BgWorker's ProgressChanged).
     static void Until(Func<bool> done, int seconds = 30)
@@ -91,12 +91,12 @@ namespace MultiBalance.Tests
     // In FrmAssignmentSelect: the day and the type of the shipment, into its assignments, the assignment `id`, OK.
     static void Choose(FrmAssignmentSelect d, DateTime day, int id)
     {
-      C<DateTimePicker>(d, "dtpShipmentBegin").Value = day;
-      C<ComboBox>(d, "cbDocShipmentType").SelectedIndex = 5;
-      C<ToolStripButton>(d, "tsbToAssignmentS").PerformClick();
-      var g = C<DataGridView>(d, "dgvAssignment");
+      Get<DateTimePicker>(d, "dtpShipmentBegin").Value = day;
+      Get<ComboBox>(d, "cbDocShipmentType").SelectedIndex = 5;
+      Get<ToolStripButton>(d, "tsbToAssignmentS").PerformClick();
+      var g = Get<DataGridView>(d, "dgvAssignment");
       g.CurrentCell = g[0, g.Rows.Cast<DataGridViewRow>().First(r => (int)r.Cells["AssignmentCol_id"].Value == id).Index];
-      C<ToolStripButton>(d, "tsbOk").PerformClick();
+      Get<ToolStripButton>(d, "tsbOk").PerformClick();
     }
 
     // One request to the terminal itself (its own panel): its reply.
@@ -121,30 +121,30 @@ namespace MultiBalance.Tests
       {
         OnDialog<FrmAssignmentSelect>(d => Choose(d, day, ids[0]));
         Click(f, "btnBalance5_SelAssign");
-        Until(() => Text(f, "lblBalance5_AssignmentState") == "Заданиевыбрано" && C<Button>(f, "btnBalance5_Start").Enabled);
+        Until(() => Text(f, "lblBalance5_AssignmentState") == "Заданиевыбрано" && Get<Button>(f, "btnBalance5_Start").Enabled);
         Assert.Equal(("3000", "1000", "Сбросзадания"),
           (Text(f, "tbBalance5_weightAssign"), Text(f, "tbBalance5_doseAssign"), Text(f, "btnBalance5_SelAssign")));
 
         Click(f, "btnBalance5_Start");
-        Until(() => C<Panel>(f, "panWeighDone5").Visible);
+        Until(() => Get<Panel>(f, "panWeighDone5").Visible);
         List<int> doses = new[] { 1, 2, 3 }.Select(n => int.Parse(Ask("D " + n).Split(' ')[2])).ToList();
         string shipped = doses.Sum().ToString();
         Assert.Equal((shipped, shipped + " кг", "Заданиевыполнено"),
-          (Text(f, "tbBalance5_weightShipped"), C<Label>(f, "label55").Text, Text(f, "lblBalance5_AssignmentState")));
+          (Text(f, "tbBalance5_weightShipped"), Get<Label>(f, "label55").Text, Text(f, "lblBalance5_AssignmentState")));
         Click(f, "button4"); // OK of "weighing done"
-        Until(() => !C<Panel>(f, "panWeighDone5").Visible && C<Button>(f, "btnBalance5_SelAssign").Text == "Выбор задания");
+        Until(() => !Get<Panel>(f, "panWeighDone5").Visible && Get<Button>(f, "btnBalance5_SelAssign").Text == "Выбор задания");
 
         // Documents: the shipment of that day, its assignment, its weighings
         Click(f, "btnDoc");
-        C<ComboBox>(f, "cbDocShipmentType").SelectedIndex = 6;
-        C<DateTimePicker>(f, "dtpShipmentBegin").Value = day;
-        var shipments = C<DataGridView>(f, "dgvShipment");
+        Get<ComboBox>(f, "cbDocShipmentType").SelectedIndex = 6;
+        Get<DateTimePicker>(f, "dtpShipmentBegin").Value = day;
+        var shipments = Get<DataGridView>(f, "dgvShipment");
         Assert.Equal(new[] { doses.Sum() }, Column(shipments, "ShipmentCol_weightExecuted"));
         Ui.Call(f, "dgvShipment_KeyDown", shipments, new KeyEventArgs(Keys.Return));
-        var assignments = C<DataGridView>(f, "dgvAssignment");
+        var assignments = Get<DataGridView>(f, "dgvAssignment");
         Assert.Equal(new[] { doses.Sum() }, Column(assignments, "AssignmentCol_weightExecuted"));
         Ui.Call(f, "dgvAssignment_KeyDown", assignments, new KeyEventArgs(Keys.Return));
-        var weighings = C<DataGridView>(f, "dgvWeighing");
+        var weighings = Get<DataGridView>(f, "dgvWeighing");
         Assert.Equal(doses, Column(weighings, "WeighingCol_weightExecuted"));
         Assert.Equal(new[] { 5, 5, 5 }, Column(weighings, "WeighingCol_idBalance"));
       });
@@ -172,34 +172,34 @@ namespace MultiBalance.Tests
         Click(f, "btnTermArch5");
         var w = Application.OpenForms.OfType<FrmTermArchSelect>().Single(x => x.Visible);
         Assert.EndsWith("5", w.Text);
-        Until(() => !C<Button>(f, "btnTermArch5").Enabled);
+        Until(() => !Get<Button>(f, "btnTermArch5").Enabled);
 
         // an assignment on a scale is refused; once it is reset there it can be chosen
         OnDialog<FrmAssignmentSelect>(d => Choose(d, day, busy));
         Click(w, "btnSelAssign");
-        Assert.EndsWith("находится в работе.", C<Label>(w, "lblResult").Text);
-        Assert.False(C<Button>(w, "btnLoad").Enabled);
+        Assert.EndsWith("находится в работе.", Get<Label>(w, "lblResult").Text);
+        Assert.False(Get<Button>(w, "btnLoad").Enabled);
         Click(f, "btnBalance5_SelAssign"); // "Сброс задания"
         OnDialog<FrmAssignmentSelect>(d => Choose(d, day, target));
         Click(w, "btnSelAssign");
 
-        C<DateTimePicker>(w, "dtpBegin").Value = from;
-        C<DateTimePicker>(w, "dtpEnd").Value = to;
+        Get<DateTimePicker>(w, "dtpBegin").Value = from;
+        Get<DateTimePicker>(w, "dtpEnd").Value = to;
         Click(w, "btnLoad");
         Assert.True(w.IsRun);
         Until(() => !w.IsRun);
-        Assert.Equal("Записано отвесов: 2", C<Label>(w, "lblResult").Text);
+        Assert.Equal("Записано отвесов: 2", Get<Label>(w, "lblResult").Text);
         Assert.Equal(archived, Rows("SELECT weightExecuted FROM WeighingS WHERE idAssignment = @p0 AND idBalance = 5 ORDER BY timeEnd",
           target).Cast<DataRow>().Select(r => r[0].ToString()));
 
-        C<DateTimePicker>(w, "dtpBegin").Value = new DateTime(2001, 1, 1);
-        C<DateTimePicker>(w, "dtpEnd").Value = new DateTime(2001, 1, 2);
+        Get<DateTimePicker>(w, "dtpBegin").Value = new DateTime(2001, 1, 1);
+        Get<DateTimePicker>(w, "dtpEnd").Value = new DateTime(2001, 1, 2);
         Click(w, "btnLoad");
         Until(() => !w.IsRun);
-        Assert.Equal("В архиве терминала нет отвесов за этот период.", C<Label>(w, "lblResult").Text);
+        Assert.Equal("В архиве терминала нет отвесов за этот период.", Get<Label>(w, "lblResult").Text);
         Click(w, "btnClose");
         Assert.False(w.Visible);
-        Until(() => C<Button>(f, "btnTermArch5").Enabled);
+        Until(() => Get<Button>(f, "btnTermArch5").Enabled);
       });
     }
 
@@ -215,41 +215,41 @@ namespace MultiBalance.Tests
         // the same assignment for another scale is refused
         OnDialog<FrmAssignmentSelect>(d => Choose(d, day, ids[0]));
         Click(f, "btnBalance4_SelAssign");
-        Assert.Equal("Выберите задание", C<Label>(f, "lblBalance4_Caption").Text);
+        Assert.Equal("Выберите задание", Get<Label>(f, "lblBalance4_Caption").Text);
 
-        Until(() => Text(f, "lblBalance5_AssignmentState") == "Заданиевыбрано" && C<Button>(f, "btnBalance5_Start").Enabled);
+        Until(() => Text(f, "lblBalance5_AssignmentState") == "Заданиевыбрано" && Get<Button>(f, "btnBalance5_Start").Enabled);
         Click(f, "btnBalance5_Start");
-        Until(() => C<Button>(f, "btnBalance5_Pause").Enabled);
+        Until(() => Get<Button>(f, "btnBalance5_Pause").Enabled);
         Click(f, "btnBalance5_Pause");
-        Until(() => Text(f, "lblBalance5_AssignmentState") == "Пауза" && C<Button>(f, "btnBalance5_Start").Enabled);
+        Until(() => Text(f, "lblBalance5_AssignmentState") == "Пауза" && Get<Button>(f, "btnBalance5_Start").Enabled);
         Click(f, "btnBalance5_Start");
         Until(() => Text(f, "lblBalance5_AssignmentState") == "Отвешивание");
 
         // a stop on the terminal itself offers continue or break
         Assert.Equal("OK", Ask("T"));
-        Until(() => C<Panel>(f, "panBreakAss5").Visible && Text(f, "lblBalance5_AssignmentState") == "Остановлено");
+        Until(() => Get<Panel>(f, "panBreakAss5").Visible && Text(f, "lblBalance5_AssignmentState") == "Остановлено");
         Click(f, "btnBreakAss5_Continue");
-        Until(() => !C<Panel>(f, "panBreakAss5").Visible && C<PictureBox>(f, "pbHValve5").BackColor == Color.LimeGreen);
+        Until(() => !Get<Panel>(f, "panBreakAss5").Visible && Get<PictureBox>(f, "pbHValve5").BackColor == Color.LimeGreen);
         Assert.Equal("OK", Ask("T"));
-        Until(() => C<Panel>(f, "panBreakAss5").Visible);
+        Until(() => Get<Panel>(f, "panBreakAss5").Visible);
         Click(f, "btnBreakAss5_Break");
-        Until(() => C<Label>(f, "lblBalance5_Caption").Text == "Выберите задание" && C<Button>(f, "btnBalance5_Unload").Enabled);
+        Until(() => Get<Label>(f, "lblBalance5_Caption").Text == "Выберите задание" && Get<Button>(f, "btnBalance5_Unload").Enabled);
         string alarm = "Задание '" + name + "' прервано";
-        Until(() => C<DataGridView>(f, "dgvAlarms").Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => alarm.Equals(c.Value))));
+        Until(() => Get<DataGridView>(f, "dgvAlarms").Rows.Cast<DataGridViewRow>().Any(r => r.Cells.Cast<DataGridViewCell>().Any(c => alarm.Equals(c.Value))));
 
         Until(() => Text(f, "tbBalance5_weight") != "0"); // the broken dose is still in the hopper
         Click(f, "btnBalance5_Unload");
         Until(() => Text(f, "tbBalance5_weight") == "0" && Text(f, "lblBalance5_AssignmentState") == "Заданиеневыбрано");
 
         Click(f, "btnBalance5_Manual");
-        Until(() => C<Label>(f, "lblDisable5").Visible && !C<Button>(f, "btnBalance5_SelAssign").Enabled);
+        Until(() => Get<Label>(f, "lblDisable5").Visible && !Get<Button>(f, "btnBalance5_SelAssign").Enabled);
         Click(f, "btnBalance5_Manual");
-        Until(() => !C<Label>(f, "lblDisable5").Visible && C<Button>(f, "btnBalance5_SelAssign").Enabled);
+        Until(() => !Get<Label>(f, "lblDisable5").Visible && Get<Button>(f, "btnBalance5_SelAssign").Enabled);
 
         Click(f, "btnBalance5_Pult");
-        Until(() => C<Button>(f, "btnBalance5_Pult").BackColor == Color.Orange && !C<Button>(f, "btnBalance5_Unload").Enabled);
+        Until(() => Get<Button>(f, "btnBalance5_Pult").BackColor == Color.Orange && !Get<Button>(f, "btnBalance5_Unload").Enabled);
         Click(f, "btnBalance5_Pult");
-        Until(() => C<Button>(f, "btnBalance5_Pult").BackColor != Color.Orange && C<Button>(f, "btnBalance5_Unload").Enabled);
+        Until(() => Get<Button>(f, "btnBalance5_Pult").BackColor != Color.Orange && Get<Button>(f, "btnBalance5_Unload").Enabled);
       });
       Assert.Equal(new[] { "'" + name + "' находится в работе.\r\nВыбор отменён.", "Закрыть приложение?" }, messages);
     }

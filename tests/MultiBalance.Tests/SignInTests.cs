@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MultiBalance.Tests
 {
-  // The sign-in page of frmMain (job 2), with accounts of the tests' own.
+  // The sign-in page of frmMain, with accounts of the tests' own.
   public class SignInTests
   {
     // An account; without a password it still has the default one and must set its own at the first sign-in.
