@@ -665,7 +665,7 @@ namespace MultiBalance
             this.CorrWeight4Col_idCulture = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.CorrWeight4Col_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.CorrWeight4Col_idBalance = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.CorrWeight4Col_idWeight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CorrWeight4Col_weight = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bsCorrWeight4 = new System.Windows.Forms.BindingSource(this.components);
             this.groupBox15 = new System.Windows.Forms.GroupBox();
             this.panel82 = new System.Windows.Forms.Panel();
@@ -916,15 +916,15 @@ namespace MultiBalance
             this.panel22.SuspendLayout();
             this.panControl3.SuspendLayout();
             this.panBreakAss3.SuspendLayout();
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
-            this.InitializeComponentPart9();
-            this.InitializeComponentPart10();
+            this.InitializeComponentAuthShipments();
+            this.InitializeComponentAssignmentsWeighings();
+            this.InitializeComponentWeighingsShipmentEdit();
+            this.InitializeComponentAssignmentEdit();
+            this.InitializeComponentBalance1And2();
+            this.InitializeComponentBalance3And4();
+            this.InitializeComponentBalance5Terminals();
+            this.InitializeComponentParamsBalanceRefsBackup();
+            this.InitializeComponentReportsMenu();
         }
     }
 }

@@ -692,7 +692,7 @@ namespace MultiBalance
 		private DataGridViewComboBoxColumn CorrWeight4Col_idCulture;
 		private DataGridViewTextBoxColumn CorrWeight4Col_id;
 		private DataGridViewTextBoxColumn CorrWeight4Col_idBalance;
-		private DataGridViewTextBoxColumn CorrWeight4Col_idWeight;
+		private DataGridViewTextBoxColumn CorrWeight4Col_weight;
 		private DataGridViewComboBoxColumn CorrWeight3Col_idCulture;
 		private DataGridViewTextBoxColumn CorrWeight3Col_id;
 		private DataGridViewTextBoxColumn CorrWeight3Col_idBalance;

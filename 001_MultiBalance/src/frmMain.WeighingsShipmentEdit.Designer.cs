@@ -2,7 +2,7 @@ namespace MultiBalance
 {
     public partial class frmMain
     {
-        private void InitializeComponentPart4()
+        private void InitializeComponentWeighingsShipmentEdit()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

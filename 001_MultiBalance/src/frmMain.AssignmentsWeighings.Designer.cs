@@ -2,7 +2,7 @@ namespace MultiBalance
 {
     partial class frmMain
     {
-        private void InitializeComponentPart3()
+        private void InitializeComponentAssignmentsWeighings()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();

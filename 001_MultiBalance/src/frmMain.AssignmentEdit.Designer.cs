@@ -2,7 +2,7 @@ namespace MultiBalance
 {
     partial class frmMain
     {
-        private void InitializeComponentPart5()
+        private void InitializeComponentAssignmentEdit()
         {
             // 
             // tbDocAssignmentEdit_weight

@@ -2,7 +2,7 @@ namespace MultiBalance
 {
     partial class frmMain
     {
-        private void InitializeComponentPart7()
+        private void InitializeComponentBalance3And4()
         {
             // 
             // panBalance3

@@ -1,8 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 
@@ -11,7 +6,7 @@ namespace MultiBalance {
         /// <summary>
         /// Grid Tags "1"–"5" match scale numbers; reference tab headers are collapsed to 1px.
         /// </summary>
-        private void InitializeComponentPart9()
+        private void InitializeComponentParamsBalanceRefsBackup()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle27 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle28 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -283,7 +278,7 @@ namespace MultiBalance {
             this.CorrWeight4Col_idCulture,
             this.CorrWeight4Col_id,
             this.CorrWeight4Col_idBalance,
-            this.CorrWeight4Col_idWeight});
+            this.CorrWeight4Col_weight});
             this.dgvCorrWeight4.DataSource = this.bsCorrWeight4;
             this.dgvCorrWeight4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCorrWeight4.Location = new System.Drawing.Point(0, 0);
@@ -329,18 +324,18 @@ namespace MultiBalance {
             this.CorrWeight4Col_idBalance.Name = "CorrWeight4Col_idBalance";
             this.CorrWeight4Col_idBalance.Visible = false;
             //
-            // CorrWeight4Col_idWeight
+            // CorrWeight4Col_weight
             //
-            this.CorrWeight4Col_idWeight.DataPropertyName = "weight";
+            this.CorrWeight4Col_weight.DataPropertyName = "weight";
             dataGridViewCellStyle30.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle30.Format = "N0";
             dataGridViewCellStyle30.NullValue = null;
-            this.CorrWeight4Col_idWeight.DefaultCellStyle = dataGridViewCellStyle30;
-            this.CorrWeight4Col_idWeight.HeaderText = "Вес, кг";
-            this.CorrWeight4Col_idWeight.MinimumWidth = 80;
-            this.CorrWeight4Col_idWeight.Name = "CorrWeight4Col_idWeight";
-            this.CorrWeight4Col_idWeight.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.CorrWeight4Col_idWeight.Width = 80;
+            this.CorrWeight4Col_weight.DefaultCellStyle = dataGridViewCellStyle30;
+            this.CorrWeight4Col_weight.HeaderText = "Вес, кг";
+            this.CorrWeight4Col_weight.MinimumWidth = 80;
+            this.CorrWeight4Col_weight.Name = "CorrWeight4Col_weight";
+            this.CorrWeight4Col_weight.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.CorrWeight4Col_weight.Width = 80;
             //
             // bsCorrWeight4
             //
@@ -1049,7 +1044,7 @@ namespace MultiBalance {
             //
             // label2
             //
-            this.label2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left)));
+            this.label2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.label2.AutoSize = true;
             this.label2.Location = new System.Drawing.Point(3, 3);
             this.label2.Name = "label2";
@@ -1116,7 +1111,7 @@ namespace MultiBalance {
             //
             // label1
             //
-            this.label1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left)));
+            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(3, 3);
             this.label1.Name = "label1";

@@ -2,7 +2,7 @@ namespace MultiBalance
 {
     partial class frmMain
     {
-        private void InitializeComponentPart6()
+        private void InitializeComponentBalance1And2()
         {
             // 
             // pageMainBalance

@@ -2,7 +2,7 @@ namespace MultiBalance
 {
 	partial class frmMain
 	{
-		private void InitializeComponentPart8()
+		private void InitializeComponentBalance5Terminals()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();

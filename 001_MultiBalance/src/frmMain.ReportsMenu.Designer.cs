@@ -2,7 +2,7 @@ namespace MultiBalance
 {
     partial class frmMain
     {
-        private void InitializeComponentPart10()
+        private void InitializeComponentReportsMenu()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain));
             // 
