@@ -24,7 +24,7 @@ namespace MultiBalance
         private int currIndex = -1;
         private DateTime shipmentsBegin;
         private DateTime shipmentsEnd;
-        private BindingSource bsAsignment;
+        private BindingSource bsAssignment;
         private BalanceDataSetTableAdapters.TAAssignment taAssignment;
         private bool canToWeighing = false;
         private bool canToAssignmentS = false;
@@ -208,7 +208,7 @@ namespace MultiBalance
             DataGridViewCellStyle dataGridViewCellStyle36 = new DataGridViewCellStyle();
             this.bsShipment = new BindingSource(this.components);
             this.dsBalance = new MultiBalance.BalanceDataSet();
-            this.bsAsignment = new BindingSource(this.components);
+            this.bsAssignment = new BindingSource(this.components);
             this.taShipment = new MultiBalance.BalanceDataSetTableAdapters.TAShipment();
             this.taAssignment = new MultiBalance.BalanceDataSetTableAdapters.TAAssignment();
             this.tabControlDoc = new TabControl();
@@ -325,7 +325,7 @@ namespace MultiBalance
             this.toolStripSeparator7 = new ToolStripSeparator();
             ((ISupportInitialize)(this.bsShipment)).BeginInit();
             ((ISupportInitialize)(this.dsBalance)).BeginInit();
-            ((ISupportInitialize)(this.bsAsignment)).BeginInit();
+            ((ISupportInitialize)(this.bsAssignment)).BeginInit();
             this.tabControlDoc.SuspendLayout();
             this.pageDocShipment.SuspendLayout();
             this.panel75.SuspendLayout();
@@ -361,10 +361,10 @@ namespace MultiBalance
             this.dsBalance.DataSetName = "BalanceDataSet";
             this.dsBalance.SchemaSerializationMode = SchemaSerializationMode.IncludeSchema;
             //
-            // bsAsignment
+            // bsAssignment
             //
-            this.bsAsignment.DataMember = "Assignment";
-            this.bsAsignment.DataSource = this.dsBalance;
+            this.bsAssignment.DataMember = "Assignment";
+            this.bsAssignment.DataSource = this.dsBalance;
             //
             // taShipment
             //
@@ -757,7 +757,7 @@ namespace MultiBalance
             this.cbRange.Name = "cbRange";
             this.cbRange.Size = new System.Drawing.Size(137, 27);
             this.cbRange.TabIndex = 0;
-            this.cbRange.SelectedIndexChanged += new EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.cbRange.SelectedIndexChanged += new EventHandler(this.cbRange_SelectedIndexChanged);
             //
             // groupBox2
             //
@@ -1001,7 +1001,7 @@ namespace MultiBalance
             this.dgvAssignment.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle12;
             this.dgvAssignment.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvAssignment.Columns.AddRange(new DataGridViewColumn[] { this.AssignmentCol_Npp, this.AssignmentCol_id, this.AssignmentCol_docNo, this.AssignmentCol_timeBegin, this.AssignmentCol_timeEnd, this.AssignmentCol_weight, this.AssignmentCol_weightExecuted, this.AssignmentCol_dose, this.AssignmentCol_Culture, this.AssignmentCol_class, this.AssignmentCol_year, this.AssignmentCol_variant, this.AssignmentCol_fromIdent, this.AssignmentCol_toIdent, this.AssignmentCol_idCulture, this.AssignmentCol_idVariant, this.AssignmentCol_idClass });
-            this.dgvAssignment.DataSource = this.bsAsignment;
+            this.dgvAssignment.DataSource = this.bsAssignment;
             this.dgvAssignment.Dock = DockStyle.Left;
             this.dgvAssignment.Location = new System.Drawing.Point(10, 10);
             this.dgvAssignment.MultiSelect = false;
@@ -1669,7 +1669,7 @@ namespace MultiBalance
             this.KeyDown += new KeyEventHandler(this.frmAssignmentSelect_KeyDown);
             ((ISupportInitialize)(this.bsShipment)).EndInit();
             ((ISupportInitialize)(this.dsBalance)).EndInit();
-            ((ISupportInitialize)(this.bsAsignment)).EndInit();
+            ((ISupportInitialize)(this.bsAssignment)).EndInit();
             this.tabControlDoc.ResumeLayout(false);
             this.pageDocShipment.ResumeLayout(false);
             this.panel75.ResumeLayout(false);
@@ -1718,9 +1718,7 @@ namespace MultiBalance
             // The time of day is dropped, so the range passed to the adapter starts at midnight.
             // Example: 14:35 on 3 Mar is stored as 00:00 on 3 Mar.
             set {
-                DateTime time = value;
-                time = new DateTime(time.Year, time.Month, time.Day);
-                this.shipmentsBegin = time;
+                this.shipmentsBegin = new DateTime(value.Year, value.Month, value.Day);
             }
         }
 
@@ -1729,9 +1727,7 @@ namespace MultiBalance
                 return this.shipmentsEnd;
             }
             set {
-                DateTime time = value;
-                time = new DateTime(time.Year, time.Month, time.Day);
-                this.shipmentsEnd = time;
+                this.shipmentsEnd = new DateTime(value.Year, value.Month, value.Day);
             }
         }
 
@@ -1772,46 +1768,46 @@ namespace MultiBalance
             // 1..7 leave both headers empty.
             set {
                 this.assignmentVariantDgv = value;
-                string str = string.Empty;
-                string str2 = string.Empty;
+                string assignmentFromIdent = string.Empty;
+                string assignmentToIdent = string.Empty;
                 switch (this.assignmentVariantDgv) {
                     case 1:
-                        str = "Силос";
-                        str2 = "Силос";
+                        assignmentFromIdent = "Силос";
+                        assignmentToIdent = "Силос";
                         break;
 
                     case 2:
-                        str = "Автомобиль";
-                        str2 = "Силос";
+                        assignmentFromIdent = "Автомобиль";
+                        assignmentToIdent = "Силос";
                         break;
 
                     case 3:
-                        str = "Вагон";
-                        str2 = "Силос";
+                        assignmentFromIdent = "Вагон";
+                        assignmentToIdent = "Силос";
                         break;
 
                     case 4:
-                        str = "Судно";
-                        str2 = "Силос";
+                        assignmentFromIdent = "Судно";
+                        assignmentToIdent = "Силос";
                         break;
 
                     case 5:
-                        str = "Силос";
-                        str2 = "Автомобиль";
+                        assignmentFromIdent = "Силос";
+                        assignmentToIdent = "Автомобиль";
                         break;
 
                     case 6:
-                        str = "Силос";
-                        str2 = "Вагон";
+                        assignmentFromIdent = "Силос";
+                        assignmentToIdent = "Вагон";
                         break;
 
                     case 7:
-                        str = "Силос/ транспорт";
-                        str2 = "Судно";
+                        assignmentFromIdent = "Силос/ транспорт";
+                        assignmentToIdent = "Судно";
                         break;
                 }
-                this.dgvAssignment.Columns["AssignmentCol_fromIdent"].HeaderText = str;
-                this.dgvAssignment.Columns["AssignmentCol_toIdent"].HeaderText = str2;
+                this.dgvAssignment.Columns["AssignmentCol_fromIdent"].HeaderText = assignmentFromIdent;
+                this.dgvAssignment.Columns["AssignmentCol_toIdent"].HeaderText = assignmentToIdent;
             }
         }
 
@@ -1838,7 +1834,7 @@ namespace MultiBalance
                 }
                 else
                 {
-                    this.taShipment.Fill(this.dsBalance.Shipment, new byte?((byte) this.ShipmentsType), this.ShipmentsBegin, this.ShipmentsEnd);
+                    this.taShipment.Fill(this.dsBalance.Shipment, (byte) this.ShipmentsType, this.ShipmentsBegin, this.ShipmentsEnd);
                 }
             }
             this.dgvShipment.Focus();
@@ -1854,7 +1850,7 @@ namespace MultiBalance
                 // The table is cleared here so Npp numbering restarts before the adapter adds
                 // rows.
                 this.tableNppClear(this.dsBalance.Assignment);
-                this.taAssignment.Fill(this.dsBalance.Assignment, new int?(id));
+                this.taAssignment.Fill(this.dsBalance.Assignment, id);
             }
             this.dgvAssignment.Focus();
             // OK on the assignment page needs at least one assignment row.
@@ -2008,7 +2004,7 @@ namespace MultiBalance
         }
 
         private void dgvShipment_KeyDown(object sender, KeyEventArgs e) {
-            bool flag = false;
+            bool suppressKeyPress = false;
             switch (e.KeyCode) {
                 case Keys.Return:
                     if (this.CanToAssignmentS)
@@ -2017,23 +2013,23 @@ namespace MultiBalance
                     }
                     // Enter is always consumed so the grid does not move to the next row, even
                     // when drill-down is not allowed.
-                    flag = true;
+                    suppressKeyPress = true;
                     break;
 
                 case Keys.F5:
                     this.dgv_Refresh_Focus();
-                    flag = true;
+                    suppressKeyPress = true;
                     break;
             }
-            e.SuppressKeyPress = flag;
+            e.SuppressKeyPress = suppressKeyPress;
         }
 
         private void dgvAssignment_KeyDown(object sender, KeyEventArgs e) {
-            bool flag = false;
+            bool suppressKeyPress = false;
             switch (e.KeyCode) {
                 case Keys.Back:
                     this.tsbToShipment_Click(null, null);
-                    flag = true;
+                    suppressKeyPress = true;
                     break;
 
                 case Keys.Return:
@@ -2042,16 +2038,16 @@ namespace MultiBalance
                     if (this.CanToWeighing)
                     {
                         this.ModalResultOk();
-                        flag = true;
+                        suppressKeyPress = true;
                     }
                     break;
 
                 case Keys.F5:
                     this.dgv_Refresh_Focus();
-                    flag = true;
+                    suppressKeyPress = true;
                     break;
             }
-            e.SuppressKeyPress = flag;
+            e.SuppressKeyPress = suppressKeyPress;
         }
 
         private void tsbOk_Click(object sender, EventArgs e) {
@@ -2117,7 +2113,7 @@ namespace MultiBalance
             this.currIndex = e.RowIndex;
         }
 
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e) {
+        private void cbRange_SelectedIndexChanged(object sender, EventArgs e) {
             this.CanToAssignmentS = (this.dgvShipment.Rows.Count > 0) && (this.cbRange.SelectedIndex == 2);
             this.CanToAssignmentS2 = (this.dgvShipment.Rows.Count > 0) && (this.cbRange.SelectedIndex != 2);
             this.dgvShipment.Focus();
@@ -2174,15 +2170,15 @@ namespace MultiBalance
                 // Ids are captured before the refill so the same shipment and assignment can be
                 // reselected by id afterwards, even if row positions change.
                 int rowId = (int) this.dgvShipment.SelectedRows[0].Cells[1].Value;
-                this.dgvFocusShipment(true, new int?(rowId));
+                this.dgvFocusShipment(true, rowId);
                 // Assignments are refetched only while the assignment page is shown.
                 if (this.tabControlDoc.SelectedIndex > 0)
                 {
                     this.dgvAssignmentShipment.ClearSelection();
                     if (this.dgvAssignment.Rows.Count > 0)
                     {
-                        int assingId = (int) this.dgvAssignment.SelectedRows[0].Cells[1].Value;
-                        this.dgvFocusAssignment(true, new int?(assingId), rowId);
+                        int assignId = (int) this.dgvAssignment.SelectedRows[0].Cells[1].Value;
+                        this.dgvFocusAssignment(true, assignId, rowId);
                     }
                 }
             }

@@ -746,7 +746,7 @@ namespace MultiBalance
         private void fillShipment(bool bRefill) {
             if (bRefill)
             {
-                this.taShipment.Fill(this.dsBalance.Shipment, new byte?((byte) this.ShipmentsType), this.ShipmentsBegin, this.ShipmentsEnd);
+                this.taShipment.Fill(this.dsBalance.Shipment, (byte) this.ShipmentsType, this.ShipmentsBegin, this.ShipmentsEnd);
             }
             this.dgvShipment.Focus();
             this.CanToAssignmentS = this.dgvShipment.Rows.Count > 0;
@@ -756,7 +756,7 @@ namespace MultiBalance
             if (bRefill)
             {
                 this.tableNppClear(this.dsBalance.Assignment);
-                this.taAssignment.Fill(this.dsBalance.Assignment, new int?(id));
+                this.taAssignment.Fill(this.dsBalance.Assignment, id);
             }
             this.dgvAssignment.Focus();
             // OK needs at least one assignment row.

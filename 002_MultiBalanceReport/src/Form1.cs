@@ -1,8 +1,5 @@
 using System;
-using System.Configuration;
-using System.Data;
 using System.IO;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
@@ -10,7 +7,6 @@ using System.Security.Cryptography;
 using Microsoft.Win32;
 using System.Security.AccessControl;
 using MultiBalanceReport.Properties;
-using MultiBalanceReport;
 using System.Drawing.Printing;
 
 namespace MultiBalanceReport
@@ -25,7 +21,7 @@ namespace MultiBalanceReport
         ReportViewer rvCycle;
         FileStream fsCycle;
         PageSettings psCycle;
-        ReportDataSource rdsWeighingRegistryAdvCycle;
+        ReportDataSource rdsCycle;
 
         byte[] bytesCycle;
         DateTime dt1;
@@ -54,16 +50,16 @@ namespace MultiBalanceReport
 
         ReportViewer getRvCycle()
         {
-            ReportViewer rvCompleteAll = new ReportViewer();
+            ReportViewer rv = new ReportViewer();
 
             psCycle = new PageSettings();
             psCycle.Landscape = false;
             psCycle.PaperSize = new PaperSize("A4", 827, 1170);
             psCycle.PaperSize.RawKind = (int)PaperKind.A4;
             psCycle.Margins = new Margins(80, 0, 25, 25);
-            rvCompleteAll.SetPageSettings(psCycle);
+            rv.SetPageSettings(psCycle);
 
-            return rvCompleteAll;
+            return rv;
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -120,11 +116,11 @@ namespace MultiBalanceReport
                     registryKey = Registry.CurrentUser.OpenSubKey(
                         @"SOFTWARE\GARVORIX\MultiBalance", RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
                 }
-                string FName;
-                string fname = (string)registryKey.GetValue("Archive") + @"\";
-                if (!Directory.Exists(fname))
+                string sFile;
+                string sFilePathName = (string)registryKey.GetValue("Archive") + @"\";
+                if (!Directory.Exists(sFilePathName))
                 {
-                    Directory.CreateDirectory(fname);
+                    Directory.CreateDirectory(sFilePathName);
                 }
 
                 //Писать 5 файлов для 5 весов
@@ -138,12 +134,12 @@ namespace MultiBalanceReport
                         .ToString();
 
 
-                    FName = fname + sReportCaption.Replace(':', '-');
+                    sFile = sFilePathName + sReportCaption.Replace(':', '-');
                     //Дозатор
                     taWeighingRegistryAdv2.Fill(dsBalanceRep.WeighingRegistryAdv2, dt1, dt2, i);
                     int Npp = 0;
-                    DateTime TmpDateTime = new DateTime(1970, 1, 1);
-                    DateTime TmpDateTime1;
+                    DateTime tEnd = new DateTime(1970, 1, 1);
+                    DateTime tCurEnd;
                     foreach (DataSet1.WeighingRegistryAdv2Row d in dsBalanceRep.WeighingRegistryAdv2.Rows)
                     {
                         d.FullName = d.shipCategory + "\r\n" + d.shipDocNo + " от " + d.shipDocDate.ToShortDateString() +
@@ -151,20 +147,20 @@ namespace MultiBalanceReport
                                         "\r\nВес: " + FormatWeight(d.assignWeight) + 
                                         " , Доза: " + FormatWeight(d.assignDose) + 
                                         ",\r\n" + d.assignFrom + ", " + d.assignTo;
-                        TmpDateTime1 = d.assignTimeEnd;
-                        if (TmpDateTime != TmpDateTime1)
+                        tCurEnd = d.assignTimeEnd;
+                        if (tEnd != tCurEnd)
                         {
                             Npp++;
-                            TmpDateTime = TmpDateTime1;
+                            tEnd = tCurEnd;
                         }
                         d.Npp = Npp;
                     }
-                    rdsWeighingRegistryAdvCycle = new ReportDataSource();
-                    rdsWeighingRegistryAdvCycle.Name = "DataSet1";
-                    rdsWeighingRegistryAdvCycle.Value = dsBalanceRep.WeighingRegistryAdv2;
+                    rdsCycle = new ReportDataSource();
+                    rdsCycle.Name = "DataSet1";
+                    rdsCycle.Value = dsBalanceRep.WeighingRegistryAdv2;
                     rvCycle.LocalReport.ReportEmbeddedResource = "MultiBalanceReport.RepRegistryAdv2.rdlc";
                     rvCycle.LocalReport.DataSources.Clear();
-                    rvCycle.LocalReport.DataSources.Add(this.rdsWeighingRegistryAdvCycle);
+                    rvCycle.LocalReport.DataSources.Add(this.rdsCycle);
 
                     ReportParameter[] rpsCycle = new ReportParameter[1];
                     rpsCycle[0] = new ReportParameter("ReportCaption", sReportCaption);
@@ -175,7 +171,7 @@ namespace MultiBalanceReport
 
                     try
                     {
-                        using (fsCycle = new FileStream(FName + ".pdf", FileMode.Create))
+                        using (fsCycle = new FileStream(sFile + ".pdf", FileMode.Create))
                         {
                             fsCycle.Write(bytesCycle, 0, bytesCycle.Length);
                             fsCycle.Flush();
@@ -213,11 +209,11 @@ namespace MultiBalanceReport
                     registryKey = Registry.CurrentUser.OpenSubKey(
                         @"SOFTWARE\GARVORIX\MultiBalance", RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
                 }
-                string FName;
-                string fname = (string)registryKey.GetValue("Alarms") + @"\";
-                if (!Directory.Exists(fname))
+                string sFile;
+                string sFilePathName = (string)registryKey.GetValue("Alarms") + @"\";
+                if (!Directory.Exists(sFilePathName))
                 {
-                    Directory.CreateDirectory(fname);
+                    Directory.CreateDirectory(sFilePathName);
                 }
 
                 //Писать 5 файлов для 5 весов
@@ -230,18 +226,18 @@ namespace MultiBalanceReport
                         .Append(i)
                         .ToString();
 
-                    FName = fname + sReportCaption.Replace(':', '-');
+                    sFile = sFilePathName + sReportCaption.Replace(':', '-');
 
                     tableNppClear(dsBalanceRep.AlarmRegistry);
 
                     taAlarmRegistry.Fill(dsBalanceRep.AlarmRegistry, dt1, dt2, i);
 
-                    rdsWeighingRegistryAdvCycle = new ReportDataSource();
-                    rdsWeighingRegistryAdvCycle.Name = "DataSet1";
-                    rdsWeighingRegistryAdvCycle.Value = dsBalanceRep.AlarmRegistry;
+                    rdsCycle = new ReportDataSource();
+                    rdsCycle.Name = "DataSet1";
+                    rdsCycle.Value = dsBalanceRep.AlarmRegistry;
                     rvCycle.LocalReport.ReportEmbeddedResource = "MultiBalanceReport.RepAlarmRegistry.rdlc";
                     rvCycle.LocalReport.DataSources.Clear();
-                    rvCycle.LocalReport.DataSources.Add(this.rdsWeighingRegistryAdvCycle);
+                    rvCycle.LocalReport.DataSources.Add(this.rdsCycle);
 
                     ReportParameter[] rpsCycle = new ReportParameter[1];
                     rpsCycle[0] = new ReportParameter("ReportCaption", sReportCaption);
@@ -252,7 +248,7 @@ namespace MultiBalanceReport
 
                     try
                     {
-                        using (fsCycle = new FileStream(FName + ".pdf", FileMode.Create))
+                        using (fsCycle = new FileStream(sFile + ".pdf", FileMode.Create))
                         {
                             fsCycle.Write(bytesCycle, 0, bytesCycle.Length);
                             fsCycle.Flush();
@@ -280,18 +276,18 @@ namespace MultiBalanceReport
 
         private string FormatWeight(int weight)
         {
-            string sWeigth = weight.ToString();
-            int iLength = sWeigth.Length;
+            string sWeight = weight.ToString();
+            int iLength = sWeight.Length;
             if (weight >= 1000)
             {
-                sWeigth = sWeigth.Insert(iLength - 3, " ");
+                sWeight = sWeight.Insert(iLength - 3, " ");
             }
             if (weight >= 1000000)
             {
-                sWeigth = sWeigth.Insert(iLength - 6, " ");
+                sWeight = sWeight.Insert(iLength - 6, " ");
             }
 
-            return sWeigth;
+            return sWeight;
         }
 
         private void Form1_Activated(object sender, EventArgs e)
