@@ -1,6 +1,6 @@
 // TerminalStandIn: a stand-in for the weighing terminals of MultiBalance, one batching scale on each of the ports
 // 127.0.0.1:10001..10006 (the seed Terminal rows). It speaks the protocol written at the top of
-// 001_MultiBalance/src/TerminalInterface/Terminal.cs: one request, one reply, then the connection closes.
+// MultiBalance/src/TerminalInterface/Terminal.cs: one request, one reply, then the connection closes.
 // Every 50 ms each scale moves on: while the upper valve is open the weight rises (a dose in about a second) until
 // the dose less the correction is reached; the valve closes and the falling grain adds 2 % of the dose; after a
 // short settling the dose is finished (kept for the assignment and in the archive) and the lower valve discharges.
